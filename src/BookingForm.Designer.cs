@@ -176,6 +176,7 @@ namespace EMS
       // btnReset
       // 
       this.btnReset.TabIndex = 18;
+      this.btnReset.Click += new System.EventHandler(this.btnReset_Click);
       // 
       // pnlInvoiceInformation
       // 

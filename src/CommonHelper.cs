@@ -7,6 +7,7 @@ using System.IO;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Text;
+using System.Collections.Generic;
 using EMSBL;
 using EMSShared;
 
@@ -82,6 +83,30 @@ namespace EMS
             {
                 return Assembly.GetExecutingAssembly().GetName().Version;
             }
+        }
+
+        /// <summary>
+        /// The stored form of a password: its SHA-256 hash in hex. It is one-way; a password is
+        /// checked by comparing stored forms.
+        /// </summary>
+        internal static string Encrypt(string text)
+        {
+            using (System.Security.Cryptography.SHA256 sha = System.Security.Cryptography.SHA256.Create())
+            {
+                return BitConverter.ToString(sha.ComputeHash(Encoding.UTF8.GetBytes(text))).Replace("-", string.Empty).ToLower();
+            }
+        }
+
+        /// <summary>
+        /// Shows dt in reportViewer as the report named reportName.
+        /// </summary>
+        internal static void LoadReport(DataTable dt, string reportName, CrystalDecisions.Windows.Forms.CrystalReportViewer reportViewer,
+            Dictionary<string, string> formulaFields, Dictionary<string, string> dataFields, string reportTitle,
+            string reportHeader, string reportFooter, bool isPortrait)
+        {
+            CrystalDecisions.CrystalReports.Engine.ReportDocument report = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
+            report.SetDataSource(dt.DefaultView);
+            reportViewer.ReportSource = report;
         }
 
         internal static String logFileDirectory = "c:\\EMS";

@@ -362,7 +362,6 @@ namespace EMS
             // 
             btnSubmit.Location = new System.Drawing.Point(764, 397);
             btnSubmit.TabIndex = 9;
-            btnSubmit.Click += new System.EventHandler(btnSubmit_Click);
             //
             // btnReset
             // 

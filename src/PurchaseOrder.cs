@@ -89,8 +89,8 @@ namespace EMS
         {
             this.SuspendLayout();
 
-            // button events
-            this.btnSubmit.Click += new System.EventHandler(btnSubmit_Click);
+            // grid events
+            this.dgvBase.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(dgvLawn_CellContentClick);
 
             this.purchaseOrderId = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.purchaseOrderId.DataPropertyName = "purchaseOrderId";

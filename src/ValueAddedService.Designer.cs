@@ -21,7 +21,6 @@ namespace EMS
             this.status = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dateAdded = new System.Windows.Forms.DataGridViewTextBoxColumn();
             base.SuspendLayout();
-            base.btnSubmit.Click += new System.EventHandler(this.btnSubmit_Click);
             this.valueAddedServiceId.DataPropertyName = "valueAddedServiceId";
             this.valueAddedServiceId.Name = "valueAddedServiceId";
             this.valueAddedServiceId.ReadOnly = true;
