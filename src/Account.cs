@@ -129,8 +129,6 @@ namespace EMS
             this.accountName.HeaderText = "Account Name";
             this.accountName.Name = "accountName";
             this.accountName.Width = 380;
-            this.accountName.LinkColor = Color.Maroon;
-            this.accountName.ActiveLinkColor = Color.Maroon;
             // 
             // Status
             // 
@@ -144,6 +142,9 @@ namespace EMS
             this.dgvBase.Columns.Add(this.accountId);
             this.dgvBase.Columns.Add(this.accountName);
             this.dgvBase.Columns.Add(this.Status);
+            // Link colours are set once the column is in the grid: Mono's setters need the grid.
+            this.accountName.LinkColor = Color.Maroon;
+            this.accountName.ActiveLinkColor = Color.Maroon;
             // 
             // Account
             // 

@@ -238,19 +238,15 @@ namespace EMS
             // 
             // bookingID
             // 
-            bookingID.ActiveLinkColor = Color.Maroon;
             bookingID.DataPropertyName = "bookingID";
             bookingID.HeaderText = "bookingID";
-            bookingID.LinkColor = Color.Maroon;
             bookingID.Name = "bookingID";
             bookingID.Visible = false;
             // 
             // bookingNumber
             // 
-            bookingNumber.ActiveLinkColor = Color.Maroon;
             bookingNumber.DataPropertyName = "bookingNumber";
             bookingNumber.HeaderText = "Booking #";
-            bookingNumber.LinkColor = Color.Maroon;
             bookingNumber.Name = "bookingNumber";            
             // 
             // receivedDate
@@ -319,6 +315,11 @@ namespace EMS
             this.dgvBase.Columns.Add(receivedAmount);
             this.dgvBase.Columns.Add(EmployeeName);
             this.dgvBase.Columns.Add(DateAdded);
+            // Link colours are set once the column is in the grid: Mono's setters need the grid.
+            bookingID.ActiveLinkColor = Color.Maroon;
+            bookingID.LinkColor = Color.Maroon;
+            bookingNumber.ActiveLinkColor = Color.Maroon;
+            bookingNumber.LinkColor = Color.Maroon;
             // 
             // CollectionRegister
             // 

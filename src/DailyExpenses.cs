@@ -24,6 +24,10 @@ namespace EMS
             dgvBase.Columns.Add(AccountName);
             dgvBase.Columns.Add(EmployeeName);
             dgvBase.Columns.Add(DateAdded);
+            // Link colours are set once the column is in the grid: Mono's setters need the grid.
+            Description.ActiveLinkColor = Color.Maroon;
+            Description.LinkColor = Color.Maroon;
+            Description.VisitedLinkColor = Color.Maroon;
         }
 
         Color m_DefaultColor;
@@ -787,14 +791,11 @@ namespace EMS
             Date.Width = 150;
             Date.CellTemplate.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
             // Description
-            Description.ActiveLinkColor = Color.Maroon;
             Description.DataPropertyName = "Description";
             Description.HeaderText = "Description";
-            Description.LinkColor = Color.Maroon;
             Description.Name = "Description";
             Description.ReadOnly = true;
             Description.Width = 500;
-            Description.VisitedLinkColor = Color.Maroon;
             // Amount
             Amount.DataPropertyName = "Amount";
             Amount.HeaderText = "Amount";

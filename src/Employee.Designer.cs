@@ -53,10 +53,8 @@ namespace EMS
             // 
             // eName
             // 
-            eName.ActiveLinkColor = System.Drawing.Color.Maroon;
             eName.DataPropertyName = "name";
             eName.HeaderText = "Name";
-            eName.LinkColor = System.Drawing.Color.Maroon;
             eName.Name = "Name";
             eName.ReadOnly = true;
             eName.Width = 200;
@@ -133,6 +131,9 @@ namespace EMS
             this.dgvBase.Columns.Add(doj);
             this.dgvBase.Columns.Add(balance);
             this.dgvBase.Columns.Add(status);
+            // Link colours are set once the column is in the grid: Mono's setters need the grid.
+            eName.ActiveLinkColor = System.Drawing.Color.Maroon;
+            eName.LinkColor = System.Drawing.Color.Maroon;
             //
             // Employee
             // 

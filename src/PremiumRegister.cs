@@ -62,6 +62,8 @@ namespace EMS
             this.dgvBase.Columns.Add(this.totalPayable);
             this.dgvBase.Columns.Add(this.totalreceived);
             this.dgvBase.Columns.Add(this.balance);
+            // Link colours are set once the column is in the grid: Mono's setters need the grid.
+            this.bookingNumber.LinkColor = System.Drawing.Color.Maroon;
         }
 
         #region Methods
@@ -284,7 +286,6 @@ namespace EMS
             // 
             this.bookingNumber.DataPropertyName = "bookingNumber";
             this.bookingNumber.HeaderText = "BK#";
-            this.bookingNumber.LinkColor = System.Drawing.Color.Maroon;
             this.bookingNumber.Name = "bookingNumber";
             this.bookingNumber.Width = 50;
             // 

@@ -102,8 +102,6 @@ namespace EMS
             this.title.Name = "title";
             this.title.ReadOnly = true;
             this.title.Width = 400;
-            this.title.LinkColor = System.Drawing.Color.Maroon;
-            this.title.ActiveLinkColor = System.Drawing.Color.Maroon;
             this.dueDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dueDate.HeaderText = "Due date";
             this.dueDate.Name = "dueDate";
@@ -137,6 +135,9 @@ namespace EMS
             this.dgvBase.Columns.Add(this.amount);
             this.dgvBase.Columns.Add(this.status);
             this.dgvBase.Columns.Add(this.dateAdded);
+            // Link colours are set once the column is in the grid: Mono's setters need the grid.
+            this.title.LinkColor = System.Drawing.Color.Maroon;
+            this.title.ActiveLinkColor = System.Drawing.Color.Maroon;
             this.Name = "PurchaseOrder";
             this.Text = "Purchase Order";
             this.Load += new System.EventHandler(this.PurchaseOrder_Load);

@@ -122,10 +122,8 @@ namespace EMS
             this.bookingID.DataPropertyName = "bookingID";
             this.bookingID.Name = "bookingID";
             this.bookingID.Visible = false;
-            this.bookingNumber.ActiveLinkColor = System.Drawing.Color.Maroon;
             this.bookingNumber.DataPropertyName = "bookingNumber";
             this.bookingNumber.HeaderText = "Booking#";
-            this.bookingNumber.LinkColor = System.Drawing.Color.Maroon;
             this.bookingNumber.Name = "bookingNumber";
             this.customerName.DataPropertyName = "CustomerName";
             this.customerName.HeaderText = "Customer name";
@@ -152,6 +150,8 @@ namespace EMS
             this.dgvBase.Columns.Add(this.portion);
             this.dgvBase.Columns.Add(this.functionDate);
             this.dgvBase.Columns.Add(this.bookingStatus);
+            this.bookingNumber.ActiveLinkColor = System.Drawing.Color.Maroon;
+            this.bookingNumber.LinkColor = System.Drawing.Color.Maroon;
             // 
             // Search
             // 

@@ -25,10 +25,8 @@ namespace EMS
             this.valueAddedServiceId.Name = "valueAddedServiceId";
             this.valueAddedServiceId.ReadOnly = true;
             this.valueAddedServiceId.Visible = false;
-            this.name.ActiveLinkColor = System.Drawing.Color.Maroon;
             this.name.DataPropertyName = "name";
             this.name.HeaderText = "Service name";
-            this.name.LinkColor = System.Drawing.Color.Maroon;
             this.name.Name = "ServiceName";
             this.name.ReadOnly = true;
             this.name.Width = 250;
@@ -70,6 +68,9 @@ namespace EMS
             base.dgvBase.Columns.Add(this.totalPrice);
             base.dgvBase.Columns.Add(this.status);
             base.dgvBase.Columns.Add(this.dateAdded);
+            // Link colours are set once the column is in the grid: Mono's setters need the grid.
+            this.name.ActiveLinkColor = System.Drawing.Color.Maroon;
+            this.name.LinkColor = System.Drawing.Color.Maroon;
             this.Name = "ValueAddedService";
             this.Text = "Value Added Service(s)";
             base.Load += new System.EventHandler(this.ValueAddedService_Load);

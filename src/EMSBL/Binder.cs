@@ -24,6 +24,16 @@ namespace EMSBL
         public static void BindCombo(string table, ActionType action, object[] request, ref ComboBox combo, string displayMember, string valueMember, bool addBlank = false)
         {
             DataTable rows = Fetch(table, action, request) ?? new DataTable();
+            // The screens select by text ("0", an id's ToString()), and under Mono a combo
+            // finds a value only when its type matches, so the values are kept as text.
+            if (rows.Columns.Contains(valueMember) && rows.Columns[valueMember].DataType != typeof(string))
+            {
+                DataTable text = rows.Clone();
+                text.Columns[valueMember].DataType = typeof(string);
+                foreach (DataRow row in rows.Rows)
+                    text.ImportRow(row);
+                rows = text;
+            }
             if (addBlank)
                 AddRow(rows, displayMember, valueMember, 0, "--Select--", 0);
             // A sorted combo refuses a data source; the rows come sorted instead.
@@ -66,7 +76,7 @@ namespace EMSBL
 
         private static void AddRow(DataTable rows, string displayMember, string valueMember, int value, string text, int position)
         {
-            if (!rows.Columns.Contains(valueMember)) rows.Columns.Add(valueMember, typeof(int));
+            if (!rows.Columns.Contains(valueMember)) rows.Columns.Add(valueMember, typeof(string));
             if (!rows.Columns.Contains(displayMember)) rows.Columns.Add(displayMember, typeof(string));
             DataRow row = rows.NewRow();
             row[valueMember] = value;

@@ -50,7 +50,7 @@ namespace EMS.Tests
             Db.Reset();
             List<string> messages = Register("Sara.K", "pw1");
 
-            Assert.Contains(messages, m => m.Contains("Congratulations"));
+            Assert.Single(messages, m => m.Contains("Congratulations"));
             Assert.Equal(Environment.MachineName, Db.Scalar("SELECT name FROM tblWorkStation"));
             Assert.Equal("GL", Db.Scalar("SELECT alias FROM tblLawn WHERE name = 'Garden lawn'"));
             Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT userTypeId FROM tblEmployee WHERE loginId = 'Sara.K'")));
