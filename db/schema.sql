@@ -2,6 +2,8 @@
 -- per table and action (EMSBL.Helper.Manager calls <table>_<action> with the request's values in
 -- order). A procedure refuses with SIGNAL SQLSTATE '45000'; it may set @message to the message
 -- the screen shows. Loading this file again keeps the data and renews the procedures.
+-- A date that a screen puts into a date picker comes as long date text ("Friday, March 15,
+-- 2024"), the only text Mono's picker accepts; other dates come as M/d/yyyy.
 
 CREATE TABLE IF NOT EXISTS tblUserType (
     userTypeId INT PRIMARY KEY,
@@ -500,7 +502,7 @@ END //
 DROP PROCEDURE IF EXISTS tblBooking_Get //
 CREATE PROCEDURE tblBooking_Get(p_lawnId INT, p_bookingId INT, p_functionDate VARCHAR(100), p_portion VARCHAR(50), p5 VARCHAR(100))
 BEGIN
-    SELECT b.bookingID, b.bookingNumber, b.bookingRef, b.bookingDate, b.functionDate, b.`portion`, b.noOfGuest, b.ceremony,
+    SELECT b.bookingID, b.bookingNumber, b.bookingRef, DATE_FORMAT(b.bookingDate, '%W, %M %e, %Y') AS bookingDate, b.functionDate, b.`portion`, b.noOfGuest, b.ceremony,
            b.instructions, b.eID, b.bookingStatusID, b.isFreezed, b.isNewForm, b.cID, c.name AS CustomerName, c.address,
            c.phone, c.cell, c.cnic, c.ntn, b.rent, b.decorationCharges, b.totalAmount, b.netAmount, b.otherCharges,
            b.extraCharges, b.discount, b.invoiceBalance, b.totalPayable, b.invoiceStatus, b.discountPersonName,
@@ -612,7 +614,7 @@ DROP PROCEDURE IF EXISTS tblInvoiceDetail_Get //
 CREATE PROCEDURE tblInvoiceDetail_Get(p_invoiceDetailId INT)
 BEGIN
     SELECT b.bookingID, b.`portion`, DATE_FORMAT(b.functionDate, '%c/%e/%Y') AS functionDate, i.receivedAmount, i.eID,
-           i.receivedDate, i.bookingID AS invoiceID
+           DATE_FORMAT(i.receivedDate, '%W, %M %e, %Y') AS receivedDate, i.bookingID AS invoiceID
     FROM tblInvoiceDetail i JOIN tblBooking b ON b.bookingID = i.bookingID
     WHERE i.invoiceDetailId = p_invoiceDetailId;
 END //
@@ -711,7 +713,7 @@ END //
 DROP PROCEDURE IF EXISTS tblDailyExpenseDetail_Get //
 CREATE PROCEDURE tblDailyExpenseDetail_Get(p_expensesId INT, p_lawnId INT)
 BEGIN
-    SELECT l.name AS lawnName, DATE_FORMAT(d.expenseDate, '%c/%e/%Y') AS Date, d.description AS Description,
+    SELECT l.name AS lawnName, DATE_FORMAT(d.expenseDate, '%W, %M %e, %Y') AS Date, d.description AS Description,
            d.amount AS Amount, d.accountId AS AccountID, d.eID, COALESCE(DATE_FORMAT(d.dateAdded, '%c/%e/%Y %r'), '') AS DateAdded,
            COALESCE(DATE_FORMAT(d.dateUpdated, '%c/%e/%Y %r'), '') AS DateUpdated, d.approved AS Approved, d.toEid AS ToEid,
            COALESCE(CAST(d.bookingID AS CHAR), '') AS BookingID

@@ -563,7 +563,7 @@ namespace EMS
       this.lblBookingExist.Text = string.Empty;
       this.lblPortion.Text = string.Empty;
       this.lblFunctionDate.Text = string.Empty;
-      this.dtBookingDate.Text = DateTime.Now.ToString();
+      this.dtBookingDate.Text = DateTime.Now.ToLongDateString();
       this.lblFunctionDay.Text = string.Empty;
       this.txtNoOfguest.Text = string.Empty;
       this.txtCeremony.Text = string.Empty;

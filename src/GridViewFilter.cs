@@ -128,9 +128,9 @@ namespace EMS
             this.tbFilter.Controls.Add(this.tpMonth);
             this.tbFilter.Controls.Add(this.tpDay);
             this.tbFilter.Controls.Add(this.tpRange);
-            this.tbFilter.Location = new System.Drawing.Point(40, 60);
+            this.tbFilter.Location = new System.Drawing.Point(930, 40);
             this.tbFilter.Name = "tbFilter";
-            this.tbFilter.Size = new System.Drawing.Size(620, 95);
+            this.tbFilter.Size = new System.Drawing.Size(410, 90);
             this.tbFilter.TabIndex = 1;
             this.tpMonth.Text = "Month";
             this.tpMonth.Controls.Add(this.cmbMonth);
@@ -146,50 +146,49 @@ namespace EMS
             this.cmbMonth.BackColor = System.Drawing.Color.Gainsboro;
             this.cmbMonth.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbMonth.ForeColor = System.Drawing.Color.Maroon;
-            this.cmbMonth.Location = new System.Drawing.Point(10, 15);
+            this.cmbMonth.Location = new System.Drawing.Point(5, 10);
             this.cmbMonth.Name = "cmbMonth";
             this.cmbMonth.Size = new System.Drawing.Size(200, 29);
             this.cmbYear.BackColor = System.Drawing.Color.Gainsboro;
             this.cmbYear.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbYear.ForeColor = System.Drawing.Color.Maroon;
-            this.cmbYear.Location = new System.Drawing.Point(220, 15);
+            this.cmbYear.Location = new System.Drawing.Point(215, 10);
             this.cmbYear.Name = "cmbYear";
-            this.cmbYear.Size = new System.Drawing.Size(120, 29);
+            this.cmbYear.Size = new System.Drawing.Size(100, 29);
             // 
             // dtSpecific, dtFrom, dtTo
             // 
-            this.dtSpecific.Location = new System.Drawing.Point(10, 15);
+            this.dtSpecific.Location = new System.Drawing.Point(5, 10);
             this.dtSpecific.Name = "dtSpecific";
-            this.dtSpecific.Size = new System.Drawing.Size(290, 27);
-            this.dtFrom.Location = new System.Drawing.Point(10, 15);
+            this.dtSpecific.Size = new System.Drawing.Size(390, 27);
+            this.dtFrom.Location = new System.Drawing.Point(5, 10);
             this.dtFrom.Name = "dtFrom";
-            this.dtFrom.Size = new System.Drawing.Size(290, 27);
-            this.dtTo.Location = new System.Drawing.Point(310, 15);
+            this.dtFrom.Size = new System.Drawing.Size(192, 27);
+            this.dtTo.Location = new System.Drawing.Point(203, 10);
             this.dtTo.Name = "dtTo";
-            this.dtTo.Size = new System.Drawing.Size(290, 27);
+            this.dtTo.Size = new System.Drawing.Size(192, 27);
             // 
             // lblEmployee, cmbEmployeeList
             // 
             this.lblEmployee.AutoSize = true;
             this.lblEmployee.ForeColor = System.Drawing.Color.Maroon;
-            this.lblEmployee.Location = new System.Drawing.Point(680, 85);
+            this.lblEmployee.Location = new System.Drawing.Point(930, 140);
             this.lblEmployee.Text = "Employee:";
             this.cmbEmployeeList.BackColor = System.Drawing.Color.Gainsboro;
             this.cmbEmployeeList.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbEmployeeList.ForeColor = System.Drawing.Color.Maroon;
-            this.cmbEmployeeList.Location = new System.Drawing.Point(680, 110);
+            this.cmbEmployeeList.Location = new System.Drawing.Point(1025, 136);
             this.cmbEmployeeList.Name = "cmbEmployeeList";
-            this.cmbEmployeeList.Size = new System.Drawing.Size(250, 29);
+            this.cmbEmployeeList.Size = new System.Drawing.Size(190, 29);
             this.cmbEmployeeList.TabIndex = 2;
             // 
             // lblTotal
             // 
-            this.lblTotal.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblTotal.Font = new System.Drawing.Font("Verdana", 14F, System.Drawing.FontStyle.Bold);
             this.lblTotal.ForeColor = System.Drawing.Color.Maroon;
-            this.lblTotal.Location = new System.Drawing.Point(1010, 110);
+            this.lblTotal.Location = new System.Drawing.Point(1220, 136);
             this.lblTotal.Name = "lblTotal";
-            this.lblTotal.Size = new System.Drawing.Size(300, 30);
+            this.lblTotal.Size = new System.Drawing.Size(120, 30);
             this.lblTotal.Text = "0";
             this.lblTotal.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -198,9 +197,9 @@ namespace EMS
             this.tbViews.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.tbViews.Controls.Add(this.tpGrid);
             this.tbViews.Controls.Add(this.tpReport);
-            this.tbViews.Location = new System.Drawing.Point(40, 168);
+            this.tbViews.Location = new System.Drawing.Point(40, 172);
             this.tbViews.Name = "tbViews";
-            this.tbViews.Size = new System.Drawing.Size(1270, 550);
+            this.tbViews.Size = new System.Drawing.Size(1300, 550);
             this.tbViews.TabIndex = 3;
             this.tpGrid.Text = "Grid";
             this.tpGrid.Controls.Add(this.dgvBase);

@@ -503,7 +503,7 @@ namespace EMS
                 PnlInvoiceDetaillawn.Text = string.Empty;
                 PnlInvoiceDetailFunctionDate.Text = string.Empty;
                 PnlInvoiceDetailtxtAmount.Text = "0";
-                PnlInvoiceDetailReceivedDateTime.Text = DateTime.Now.ToString();
+                PnlInvoiceDetailReceivedDateTime.Text = DateTime.Now.ToLongDateString();
 
             }
             catch (Exception ex)
@@ -603,7 +603,7 @@ namespace EMS
                 pnlTransferlblToDay.Text = string.Empty;
                 pnlTransferlblLawn.Text = string.Empty;
                 pnlTransfertxtReason.Text = string.Empty;
-                pnlTransferDateTime.Text = DateTime.Now.ToString();
+                pnlTransferDateTime.Text = DateTime.Now.ToLongDateString();
                 // Setting the index raises SelectedIndexChanged, which loads the calendar.
                 // FindString returns -1 when the portion is not listed, which clears the
                 // selection.
@@ -693,7 +693,7 @@ namespace EMS
                 pnlCancellblLawn.Text = string.Empty;
                 pnlCancellblFunctionDate.Text = string.Empty;
                 pnlCanceltxtReason.Text = string.Empty;
-                dtpnlCancel.Text = DateTime.Now.ToString();
+                dtpnlCancel.Text = DateTime.Now.ToLongDateString();
 
                 pnlCancellblBookingId.Text = lblBookingId.Text;
                 pnlCancellblLawn.Text = lblPortion.Text;
@@ -767,7 +767,7 @@ namespace EMS
                                 pnlTransferlblTransferingTo.Text = string.Empty;
                                 pnlTransferlblToDay.Text = string.Empty;
                                 pnlTransferlblLawn.Text = string.Empty;
-                                pnlTransferDateTime.Text = DateTime.Now.ToString();
+                                pnlTransferDateTime.Text = DateTime.Now.ToLongDateString();
                                 break;
                             }
                         }
@@ -782,7 +782,7 @@ namespace EMS
                     pnlTransferlblTransferingTo.Text = Convert.ToDateTime(strClickedDate).ToString("dd-MMMM-yyyy");
                     pnlTransferlblToDay.Text = Convert.ToDateTime(strClickedDate).DayOfWeek.ToString();
                     pnlTransferlblLawn.Text = pnlTransfercmbLawn.Text;
-                    pnlTransferDateTime.Text = DateTime.Now.ToString();
+                    pnlTransferDateTime.Text = DateTime.Now.ToLongDateString();
 
                 }
 

@@ -665,7 +665,7 @@ namespace EMS
                 PnlInvoiceDetaillawn.Text = string.Empty;
                 PnlInvoiceDetailFunctionDate.Text = string.Empty;
                 PnlInvoiceDetailtxtAmount.Text = "0";
-                PnlInvoiceDetailReceivedDateTime.Text = DateTime.Now.ToString();
+                PnlInvoiceDetailReceivedDateTime.Text = DateTime.Now.ToLongDateString();
             }
             catch (Exception ex)
             {
@@ -752,7 +752,7 @@ namespace EMS
                 pnlTransferlblToDay.Text = string.Empty;
                 pnlTransferlblLawn.Text = string.Empty;
                 pnlTransfertxtReason.Text = string.Empty;
-                pnlTransferDateTime.Text = DateTime.Now.ToString();
+                pnlTransferDateTime.Text = DateTime.Now.ToLongDateString();
 
                 // Moving to index 0 first ensures a selection change, and so a calendar load,
                 // before the search. FindString returns -1 when the current portion is not listed,
@@ -836,7 +836,7 @@ namespace EMS
                 pnlCancellblLawn.Text = string.Empty;
                 pnlCancellblFunctionDate.Text = string.Empty;
                 pnlCanceltxtReason.Text = string.Empty;
-                dtpnlCancel.Text = DateTime.Now.ToString();
+                dtpnlCancel.Text = DateTime.Now.ToLongDateString();
 
                 pnlCancellblBookingId.Text = lblBookingId.Text;
                 pnlCancellblLawn.Text = lblPortion.Text;
@@ -897,7 +897,7 @@ namespace EMS
                                 pnlTransferlblTransferingTo.Text = string.Empty;
                                 pnlTransferlblToDay.Text = string.Empty;
                                 pnlTransferlblLawn.Text = string.Empty;
-                                pnlTransferDateTime.Text = DateTime.Now.ToString();
+                                pnlTransferDateTime.Text = DateTime.Now.ToLongDateString();
                                 break;
                             }
                         }
@@ -916,7 +916,7 @@ namespace EMS
                     pnlTransferlblTransferingTo.Text = Convert.ToDateTime(selectedDateShort).ToString("dd-MMMM-yyyy");
                     pnlTransferlblToDay.Text = Convert.ToDateTime(selectedDateShort).DayOfWeek.ToString();
                     pnlTransferlblLawn.Text = pnlTransfercmbLawn.Text;
-                    pnlTransferDateTime.Text = DateTime.Now.ToString();
+                    pnlTransferDateTime.Text = DateTime.Now.ToLongDateString();
                 }
             }
             catch

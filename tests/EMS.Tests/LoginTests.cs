@@ -14,11 +14,6 @@ namespace EMS.Tests
             return Application.OpenForms.OfType<T>().Last();
         }
 
-        private static void Fill(object form, string field, string text)
-        {
-            Ui.Field<Control>(form, field).Text = text;
-        }
-
         /// <summary>Registers a lawn and its first employee from the Login screen.</summary>
         private static List<string> Register(string login, string password, string name = "Sara")
         {
@@ -26,21 +21,21 @@ namespace EMS.Tests
             start.Show();
             Ui.Call(start, "lnkNewAccount_LinkClicked", start, null);
             NewAccountLawn lawn = Latest<NewAccountLawn>();
-            Fill(lawn, "txtLawnName", "Garden lawn");
-            Fill(lawn, "txtAlias", "GL");
+            Ui.Type(lawn, "txtLawnName", "Garden lawn");
+            Ui.Type(lawn, "txtAlias", "GL");
             Ui.Field<ComboBox>(lawn, "cmbPortions").SelectedItem = "1";
             Ui.Click(lawn, "btnSubmit");
             NewAccountEmployee employee = Latest<NewAccountEmployee>();
-            Fill(employee, "txtEmployeeName", name);
-            Fill(employee, "txtLoginId", login);
-            Fill(employee, "txtPassword", password);
+            Ui.Type(employee, "txtEmployeeName", name);
+            Ui.Type(employee, "txtLoginId", login);
+            Ui.Type(employee, "txtPassword", password);
             return Ui.Answer(() => Ui.Click(employee, "btnSubmit"));
         }
 
         private static List<string> LogIn(Login login, string id, string password)
         {
-            Fill(login, "txtLoginId", id);
-            Fill(login, "txtPassword", password);
+            Ui.Type(login, "txtLoginId", id);
+            Ui.Type(login, "txtPassword", password);
             return Ui.Answer(() => Ui.Click(login, "btnLogin"));
         }
 

@@ -11,11 +11,6 @@ namespace EMS.Tests
 {
     public class ManagementTests
     {
-        private static void Fill(object form, string field, string text)
-        {
-            Ui.Field<Control>(form, field).Text = text;
-        }
-
         private static DataGridView Grid(Form form)
         {
             return Ui.Field<DataGridView>(form, "dgvBase");
@@ -34,7 +29,7 @@ namespace EMS.Tests
             Account list = Ui.Open<Account>(mdi, "accountToolStripMenuItem");
             Ui.Click(list, "btnSubmit");
             var add = (AddUpdateAccount)Ui.Child(mdi);
-            Fill(add, "txtName", "Electricity");
+            Ui.Type(add, "txtName", "Electricity");
             Ui.Answer(() => Ui.Click(add, "btnSubmit"));
             list = (Account)Ui.Child(mdi);
             Assert.Equal("Electricity", Grid(list).Rows[0].Cells[1].Value);
@@ -42,7 +37,7 @@ namespace EMS.Tests
             ClickCell(list, 0, 1);
             var update = (AddUpdateAccount)Ui.Child(mdi);
             Assert.Equal("Electricity", Ui.Field<TextBox>(update, "txtName").Text);
-            Fill(update, "txtName", "Power");
+            Ui.Type(update, "txtName", "Power");
             Ui.Field<CheckBox>(update, "chkStatus").Checked = false;
             Ui.Answer(() => Ui.Click(update, "btnSubmit"));
 
@@ -95,11 +90,11 @@ namespace EMS.Tests
             Employee list = Ui.Open<Employee>(mdi, "employeeToolStripMenuItem");
             Ui.Answer(() => Ui.Click(list, "btnSubmit"));
             var add = (AddUpdateEmployee)Ui.Child(mdi);
-            Fill(add, "txtName", "Bilal");
-            Fill(add, "txtDesignation", "Guard");
+            Ui.Type(add, "txtName", "Bilal");
+            Ui.Type(add, "txtDesignation", "Guard");
             Ui.Field<ComboBox>(add, "cmbRole").SelectedValue = "3";
-            Fill(add, "txtLoginId", "bilal");
-            Fill(add, "txtPassword", "pw");
+            Ui.Type(add, "txtLoginId", "bilal");
+            Ui.Type(add, "txtPassword", "pw");
             Ui.Answer(() => Ui.Click(add, "btnSubmit"));
 
             list = (Employee)Ui.Child(mdi);
@@ -110,11 +105,11 @@ namespace EMS.Tests
 
             var login = new Login();
             login.Show();
-            Fill(login, "txtLoginId", "bilal");
-            Fill(login, "txtPassword", "pw");
+            Ui.Type(login, "txtLoginId", "bilal");
+            Ui.Type(login, "txtPassword", "pw");
             Ui.Answer(() => Ui.Click(login, "btnLogin"));
             Assert.Equal(3, ApplicationSettings.UserRoleID);
-            Ui.Close(Application.OpenForms.OfType<MDI>().Single());
+            Ui.Close(Application.OpenForms.OfType<MDI>().Last());
         }
 
         [Fact]
@@ -123,10 +118,10 @@ namespace EMS.Tests
             Db.SignIn();
             var add = new AddUpdateEmployee("Add", "-1");
             add.Show();
-            Fill(add, "txtName", "Other");
+            Ui.Type(add, "txtName", "Other");
             Ui.Field<ComboBox>(add, "cmbRole").SelectedValue = "2";
-            Fill(add, "txtLoginId", "ALI ");
-            Fill(add, "txtPassword", "pw");
+            Ui.Type(add, "txtLoginId", "ALI ");
+            Ui.Type(add, "txtPassword", "pw");
 
             List<string> messages = Ui.Answer(() => Ui.Click(add, "btnSubmit"));
 
@@ -159,8 +154,8 @@ namespace EMS.Tests
             PurchaseOrder list = Ui.Open<PurchaseOrder>(mdi, "purchaseOrderToolStripMenuItem");
             Ui.Click(list, "btnSubmit");
             var add = (AddUpdatePurchaseOrder)Ui.Child(mdi);
-            Fill(add, "txtTitle", "Chairs");
-            Fill(add, "txtAmount", "12,000");
+            Ui.Type(add, "txtTitle", "Chairs");
+            Ui.Type(add, "txtAmount", "12,000");
             List<string> saved = Ui.Answer(() => Ui.Click(add, "btnSubmit"));
             Assert.Single(saved);
 
@@ -182,10 +177,10 @@ namespace EMS.Tests
             ValueAddedService list = Ui.Open<ValueAddedService>(mdi, "valueAddredServiceToolStripMenuItem");
             Ui.Answer(() => Ui.Click(list, "btnSubmit"));
             var add = (AddUpdateValueAddedService)Ui.Child(mdi);
-            Fill(add, "txtName", "Lights");
-            Fill(add, "txtBasePrice", "1000");
-            Fill(add, "txtCommission", "200");
-            Fill(add, "txtExtra", "50");
+            Ui.Type(add, "txtName", "Lights");
+            Ui.Type(add, "txtBasePrice", "1000");
+            Ui.Type(add, "txtCommission", "200");
+            Ui.Type(add, "txtExtra", "50");
             Assert.Equal("1250", Ui.Field<Label>(add, "lblTotalPrice").Text);
             Ui.Answer(() => Ui.Click(add, "btnSubmit"));
 
@@ -193,7 +188,7 @@ namespace EMS.Tests
             Assert.Equal(1250, Convert.ToInt32(Grid(list).Rows[0].Cells[5].Value));
             ClickCell(list, 0, 1);
             var update = (AddUpdateValueAddedService)Ui.Child(mdi);
-            Fill(update, "txtExtra", "0");
+            Ui.Type(update, "txtExtra", "0");
             Ui.Answer(() => Ui.Click(update, "btnSubmit"));
             Assert.Equal(1200, Convert.ToInt32(Db.Scalar("SELECT totalPrice FROM tblValueAddedService")));
             Ui.Close(mdi);
@@ -220,7 +215,7 @@ namespace EMS.Tests
             MDI mdi = Ui.OpenMdi();
             Configure configure = Ui.Open<Configure>(mdi, "configurationToolStripMenuItem");
             Assert.Equal("Rose lawn", Ui.Field<TextBox>(configure, "txtLawnName").Text);
-            Fill(configure, "txtAlias", "RS");
+            Ui.Type(configure, "txtAlias", "RS");
             Ui.Field<ComboBox>(configure, "cmbPortions").SelectedItem = "1";
 
             Ui.Answer(() => Ui.Click(configure, "btnSubmit"));

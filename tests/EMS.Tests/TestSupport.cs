@@ -137,7 +137,7 @@ namespace EMS.Tests
         public static T Open<T>(MDI mdi, string menuItem) where T : Form
         {
             Answer(() => Field<ToolStripMenuItem>(mdi, menuItem).PerformClick());
-            return (T)mdi.MdiChildren.Single();
+            return (T)Child(mdi);
         }
 
         /// <summary>The one screen now open in the main window.</summary>
@@ -145,6 +145,14 @@ namespace EMS.Tests
         {
             Application.DoEvents();
             return mdi.MdiChildren.Single(f => !f.IsDisposed);
+        }
+
+        /// <summary>Types text into a field: its TextChanged and KeyUp handlers run.</summary>
+        public static void Type(object form, string field, string text)
+        {
+            Control control = Field<Control>(form, field);
+            control.Text = text;
+            typeof(Control).GetMethod("OnKeyUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new KeyEventArgs(Keys.End) });
         }
 
         public static void Click(object form, string button)
