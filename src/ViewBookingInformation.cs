@@ -277,10 +277,12 @@ namespace EMS
                     if (!Regex.Match(input, pattern).Success)
                     {
                         // Writing a cell value inside this handler raises the handler again. The
-                        // second pass sees an already normalised integer, so it goes no further.
+                        // second pass sees an already normalised integer, so it writes nothing.
                         dgvValueAddedServices.Rows[e.RowIndex].Cells[2].Value = "0";
                     }
-                    dgvValueAddedServices.Rows[e.RowIndex].Cells[2].Value = Convert.ToInt32(dgvValueAddedServices.Rows[e.RowIndex].Cells[2].Value).ToString();
+                    string normalised = Convert.ToInt32(dgvValueAddedServices.Rows[e.RowIndex].Cells[2].Value).ToString();
+                    if (normalised != dgvValueAddedServices.Rows[e.RowIndex].Cells[2].Value.ToString())
+                        dgvValueAddedServices.Rows[e.RowIndex].Cells[2].Value = normalised;
 
                     // The line total is quantity times price, stored as grouped text. Example: 3 ×
                     // 1500 gives "4,500".
