@@ -206,6 +206,7 @@ CREATE TABLE IF NOT EXISTS tblCancel (
     dateAdded DATETIME NULL
 );
 
+-- bookingID of an expense (a refund) is the booking number the screens call "Booking ID".
 CREATE TABLE IF NOT EXISTS tblDailyExpenses (
     expensesId INT AUTO_INCREMENT PRIMARY KEY,
     lawnID INT NOT NULL,
@@ -509,7 +510,7 @@ BEGIN
            b.salesTaxPercent, b.salesTaxAmount, b.sound, b.mWaterName, b.mWaterQuantity, b.mWaterRate, b.mWaterAmount,
            b.cdName, b.cdQuantity, b.cdRate, b.cdAmount,
            CAST(COALESCE((SELECT SUM(i.receivedAmount) FROM tblInvoiceDetail i WHERE i.bookingID = b.bookingID), 0) AS SIGNED) AS totalReceived,
-           CAST(COALESCE((SELECT SUM(d.amount) FROM tblDailyExpenses d WHERE d.bookingID = b.bookingID), 0) AS SIGNED) AS refund
+           CAST(COALESCE((SELECT SUM(d.amount) FROM tblDailyExpenses d WHERE d.bookingID = b.bookingNumber AND d.lawnID = b.lawnID), 0) AS SIGNED) AS refund
     FROM tblBooking b JOIN tblCustomer c ON c.cID = b.cID
     WHERE b.bookingID = p_bookingId AND b.lawnID = p_lawnId;
     CALL tblInvoiceDetail_List(p_bookingId);
@@ -810,7 +811,7 @@ BEGIN
         SELECT b.bookingID AS bookingId, CAST(b.bookingNumber AS CHAR) AS bookingNumber, c.name AS customerName,
                DATE_FORMAT(b.functionDate, '%c/%e/%Y') AS functionDate, b.noOfGuest, b.`portion` AS `Portion`, b.rent,
                b.decorationCharges, b.salesTaxAmount, b.otherCharges, b.extraCharges, b.netAmount,
-               CAST(COALESCE((SELECT SUM(d.amount) FROM tblDailyExpenses d WHERE d.bookingID = b.bookingID), 0) AS SIGNED) AS refund,
+               CAST(COALESCE((SELECT SUM(d.amount) FROM tblDailyExpenses d WHERE d.bookingID = b.bookingNumber AND d.lawnID = b.lawnID), 0) AS SIGNED) AS refund,
                b.discount, b.totalPayable,
                CAST(COALESCE((SELECT SUM(i.receivedAmount) FROM tblInvoiceDetail i WHERE i.bookingID = b.bookingID), 0) AS SIGNED) AS totalreceived,
                b.invoiceBalance, b.functionDate AS sortDate
