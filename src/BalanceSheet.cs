@@ -149,7 +149,7 @@ namespace EMS
         }
 
         #region control events
-        private void dtSpecific_CloseUp(object sender, EventArgs e)
+        protected override void dtSpecific_CloseUp(object sender, EventArgs e)
         {
             LoadGrid();
         }
@@ -158,47 +158,47 @@ namespace EMS
         /// Each key press reloads, so partially typed dates can raise errors that go to the error
         /// page.
         /// </summary>
-        private void dtSpecific_KeyUp(object sender, KeyEventArgs e)
+        protected override void dtSpecific_KeyUp(object sender, KeyEventArgs e)
         {
             LoadGrid();
         }
 
-        private void tbFilter_SelectedIndexChanged(object sender, EventArgs e)
+        protected override void tbFilter_SelectedIndexChanged(object sender, EventArgs e)
         {
             LoadGrid();
         }
 
-        private void dtFrom_CloseUp(object sender, EventArgs e)
+        protected override void dtFrom_CloseUp(object sender, EventArgs e)
         {
             LoadGrid();
         }
 
-        private void dtFrom_KeyUp(object sender, EventArgs e)
+        protected override void dtFrom_KeyUp(object sender, EventArgs e)
         {
             LoadGrid();
         }
 
-        private void dtTo_CloseUp(object sender, EventArgs e)
+        protected override void dtTo_CloseUp(object sender, EventArgs e)
         {
             LoadGrid();
         }
 
-        private void dtTo_KeyUp(object sender, EventArgs e)
+        protected override void dtTo_KeyUp(object sender, EventArgs e)
         {
             LoadGrid();
         }
 
-        private void cmbMonth_SelectedIndexChanged(object sender, EventArgs e)
+        protected override void cmbMonth_SelectedIndexChanged(object sender, EventArgs e)
         {
             LoadGrid();
         }
 
-        private void cmbYear_SelectedIndexChanged(object sender, EventArgs e)
+        protected override void cmbYear_SelectedIndexChanged(object sender, EventArgs e)
         {
             LoadGrid();
         }
 
-        private void cmbEmployeeList_SelectedIndexChanged(object sender, EventArgs e)
+        protected override void cmbEmployeeList_SelectedIndexChanged(object sender, EventArgs e)
         {
             LoadGrid();
         }
