@@ -358,7 +358,7 @@ namespace EMS
             // The stored item is selected with the handler detached, so the rate loaded from the
             // row is not overwritten with 0.
             cmbMineralWater.SelectedIndexChanged -= cmbMineralWater_SelectedIndexChanged;
-            cmbMineralWater.SelectedValue = Convert.ToInt32(billTable.Rows[0]["mWaterName"]);
+            cmbMineralWater.SelectedValue = Convert.ToInt32(billTable.Rows[0]["mWaterName"]).ToString();
             cmbMineralWater.SelectedIndexChanged += cmbMineralWater_SelectedIndexChanged;
 
             cmbColdDrinks.SelectedIndexChanged -= cmbColdDrinks_SelectedIndexChanged;
@@ -366,7 +366,7 @@ namespace EMS
             // convert to an int leaves the combo on its bound default.
             try
             {
-                cmbColdDrinks.SelectedValue = Convert.ToInt32(billTable.Rows[0]["cdName"]);
+                cmbColdDrinks.SelectedValue = Convert.ToInt32(billTable.Rows[0]["cdName"]).ToString();
             }
             catch { }
             cmbColdDrinks.SelectedIndexChanged += cmbColdDrinks_SelectedIndexChanged;

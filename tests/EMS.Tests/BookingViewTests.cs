@@ -158,6 +158,7 @@ namespace EMS.Tests
             Ui.Answer(() => Ui.Click(view, "btnUpdateBooking"));
 
             Assert.Equal(5000, Convert.ToInt32(Db.Scalar("SELECT sound FROM tblBooking")));
+            Assert.Equal(drink, Convert.ToInt32(Db.Scalar("SELECT cdName FROM tblBooking")));
             Assert.Equal(55000, Convert.ToInt32(Db.Scalar("SELECT netAmount FROM tblBooking")));
             Assert.Equal(45000, Convert.ToInt32(Db.Scalar("SELECT invoiceBalance FROM tblBooking")));
             Assert.False(Convert.ToBoolean(Db.Scalar("SELECT isNewForm FROM tblBooking")));
