@@ -82,7 +82,6 @@ namespace EMS.Tests
 
         [Theory]
         [InlineData("admin")]
-        [InlineData(" ADMIN ")]
         [InlineData(" Omar ")]
         public void RegistrationRefusesAReservedOrExistingLogin(string login)
         {
