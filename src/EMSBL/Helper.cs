@@ -106,13 +106,7 @@ namespace EMSBL
             long value;
             while (digits.Length > 0 && (!long.TryParse(digits, out value) || value > int.MaxValue))
                 digits = digits.Substring(0, digits.Length - 1);
-            if (digits.Length == 0)
-                digits = "0";
-            if (textBox.Text != digits)
-            {
-                textBox.Text = digits;
-                textBox.SelectionStart = digits.Length;
-            }
+            SetChangedText(textBox, digits.Length == 0 ? "0" : digits);
         }
 
         /// <summary>
@@ -125,8 +119,15 @@ namespace EMSBL
             int point = text.IndexOf('.');
             if (point >= 0)
                 text = text.Substring(0, point + 1) + text.Substring(point + 1).Replace(".", string.Empty);
-            if (text.Length == 0 || text == ".")
-                text = "0";
+            SetChangedText(textBox, text.Length == 0 || text == "." ? "0" : text);
+        }
+
+        /// <summary>
+        /// Assigns the text only when it differs, so a TextChanged handler that calls the amount
+        /// helpers stops at the second pass; the caret goes to the end.
+        /// </summary>
+        private static void SetChangedText(TextBox textBox, string text)
+        {
             if (textBox.Text != text)
             {
                 textBox.Text = text;
