@@ -597,6 +597,7 @@ BEGIN
         SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Booking number already exists';
     END IF;
     UPDATE tblBooking SET bookingNumber = p_new WHERE lawnID = p_lawnId AND bookingNumber = p_current;
+    UPDATE tblDailyExpenses SET bookingID = p_new WHERE lawnID = p_lawnId AND bookingID = p_current;
     SET @message = 'Order number updated successfully';
 END //
 

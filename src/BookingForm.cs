@@ -159,7 +159,7 @@ namespace EMS
         this.txtAddress.Focus();
         return false;
       }
-      else if (Convert.ToInt32(this.lblPayable.Text.Replace(",", string.Empty)) >= 0)
+      else if (Convert.ToInt32(this.lblBalance.Text.Replace(",", string.Empty)) >= 0)
         return true;
       else
       {
@@ -590,9 +590,10 @@ namespace EMS
       this.txtAdvance.Text = "0";
       this.txtNotes.Text = "0";
       this.cmbPaymentMode.SelectedIndex = 0;
-      // Rebinds the employee list and ceremony suggestions, which also clears the current manager
-      // selection.
+      // Rebinds the employee list and ceremony suggestions, then selects the logged-in manager
+      // again.
       this.LoadPrerequisites();
+      this.cmbEmployeeList.SelectedIndex = this.cmbEmployeeList.FindString(ApplicationSettings.EmployeeName);
     }
 
     private void ClnB_DayClick(object sender, DayClickEventArgs e)

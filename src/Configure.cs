@@ -65,6 +65,10 @@ namespace EMS
                 {
                     ApplicationSettings.LawnAlias = txtAlias.Text.Trim();
                     ApplicationSettings.Portions = Convert.ToInt32(cmbPortions.Text);
+                    DataRow lawn = ApplicationSettings.dtLawnAccess.Select("lawnID = " + ApplicationSettings.lawnId)[0];
+                    lawn["name"] = txtLawnName.Text.Trim();
+                    lawn["alias"] = ApplicationSettings.LawnAlias;
+                    lawn["portions"] = ApplicationSettings.Portions;
                     MessageBox.Show(RequestSettings.response[1].ToString(), "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else

@@ -606,6 +606,7 @@ namespace EMS
             txtBookingId.Visible = false;
             lblNestedText.Visible = false;
             cmbNestedEmployee.Visible = false;
+            cmbNestedEmployee.DataSource = null;
             txtBookingId.Text = string.Empty;
 
             if (cmbAccountName.Text.ToLower().Contains("staff"))

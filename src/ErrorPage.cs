@@ -17,13 +17,7 @@ namespace EMS
             InitializeComponent();
             lblHeader.Text = "Error";
             lblMessage.Text = "Something went wrong: " + ex.Message;
-            try
-            {
-                CommonHelper.Log("ErrorPage", ex);
-            }
-            catch (Exception)
-            {
-            }
+            CommonHelper.Log("ErrorPage", ex);
         }
 
         protected override void Dispose(bool disposing)

@@ -1,6 +1,7 @@
 using EMSBL;
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Windows.Forms;
 
 
@@ -227,6 +228,8 @@ namespace EMS
             // Store the selected venue for every screen that opens after this. SelectedValue is
             // null when nothing is selected, and Convert.ToInt32 turns null into 0.
             ApplicationSettings.lawnId = Convert.ToInt32(cmbLawn.SelectedValue);
+            ApplicationSettings.Portions = Convert.ToInt32(((DataRowView)cmbLawn.SelectedItem)["portions"]);
+            ApplicationSettings.LawnAlias = ((DataRowView)cmbLawn.SelectedItem)["alias"].ToString();
             // MdiChildren returns a copy of the child list, so OpenForm can close the children
             // while this loop runs. Because OpenForm keeps only one child open, the loop normally
             // matches once and rebuilds that screen so it reads the new lawnId.

@@ -92,6 +92,7 @@ namespace EMS
 
                 cmbReceivedEmployeeList.DataSource = null;
                 Binder.BindCombo("tblEmployee", ActionType.Get, RequestSettings.request, ref cmbReceivedEmployeeList, "Name", "eID", true);
+                cmbReceivedEmployeeList.SelectedIndex = cmbReceivedEmployeeList.FindString(ApplicationSettings.EmployeeName);
 
                 RequestSettings.request = new object[] { };
                 Binder.BindCombo("tblBookingStatus", ActionType.Get, RequestSettings.request, ref cmbBookingStatus, "Name", "bookingStatusID");

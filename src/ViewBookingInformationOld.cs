@@ -247,6 +247,7 @@ namespace EMS
             RequestSettings.request = new object[6] { null, ApplicationSettings.lawnId, null, null, true, true };
             cmbReceivedEmployeeList.DataSource = null;
             Binder.BindCombo("tblEmployee", ActionType.Get, RequestSettings.request, ref cmbReceivedEmployeeList, "Name", "eID", true);
+            cmbReceivedEmployeeList.SelectedIndex = cmbReceivedEmployeeList.FindString(ApplicationSettings.EmployeeName);
             #endregion Bind received employeeList combo
             #region Bind ColdDrinks Combo
 

@@ -13,9 +13,9 @@ namespace EMS.Tests
     public class BookingTests
     {
         /// <summary>Fills the booking form for the given number and day of hall A.</summary>
-        public static List<string> Book(MDI mdi, int number, DateTime day, string advance = "20000", DialogResult answer = DialogResult.OK, string discount = "0")
+        public static List<string> Book(MDI mdi, int number, DateTime day, string advance = "20000", DialogResult answer = DialogResult.OK, string discount = "0", BookingForm form = null)
         {
-            BookingForm form = Ui.Open<BookingForm>(mdi, "bookingFormToolStripMenuItem");
+            form = form ?? Ui.Open<BookingForm>(mdi, "bookingFormToolStripMenuItem");
             Ui.Type(form, "txtBookingID", number.ToString());
             Ui.Call(form, "ClnA_DayClick", null, new DayClickEventArgs(day));
             Ui.Type(form, "txtNoOfguest", "200");
@@ -106,23 +106,29 @@ namespace EMS.Tests
         }
 
         [Fact]
-        public void DiscountAboveTheNetAmountIsRefused()
+        public void AdvanceOrDiscountAboveTheNetAmountIsRefused()
         {
-            Db.SignIn();
+            Db.SignIn(role: 2);
             MDI mdi = Ui.OpenMdi();
 
-            List<string> messages = Book(mdi, 101, DateTime.Today.AddDays(3), "0", DialogResult.Yes, "150000");
+            List<string> messages = Book(mdi, 101, DateTime.Today.AddDays(3), "110000");
 
+            Assert.Equal("-10,000", Ui.Field<Control>(Ui.Child(mdi), "lblBalance").Text);
+            Assert.Contains(messages, m => m.Contains("Advance amount can not be greater then balance amount"));
+            messages = Book(mdi, 101, DateTime.Today.AddDays(3), "0", DialogResult.Yes, "150000");
             Assert.Equal("-50,000", Ui.Field<Control>(Ui.Child(mdi), "lblPayable").Text);
             Assert.Contains(messages, m => m.Contains("Kindly check invoice detail"));
             Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM tblBooking"));
+            Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM tblInvoiceDetail"));
             Ui.Close(mdi);
         }
 
         [Fact]
-        public void ResetClearsTheForm()
+        public void ResetClearsTheFormAndKeepsTheLoggedInManager()
         {
-            Db.SignIn();
+            int eId = Db.SignIn(role: 2);
+            int other = Db.Insert("INSERT INTO tblEmployee (userTypeId, fullName, loginId, pwd) VALUES (1, 'Aamir', 'aamir', 'x')");
+            Db.Insert("INSERT INTO tblPermissionRight (lawnID, eID) VALUES (@0, @1)", ApplicationSettings.lawnId, other);
             MDI mdi = Ui.OpenMdi();
             BookingForm form = Ui.Open<BookingForm>(mdi, "bookingFormToolStripMenuItem");
             Ui.Type(form, "txtCustomerName", "Zain");
@@ -132,6 +138,9 @@ namespace EMS.Tests
 
             Assert.Equal(string.Empty, Ui.Field<TextBox>(form, "txtCustomerName").Text);
             Assert.Equal("0", Ui.Field<TextBox>(form, "txtRent").Text);
+            Book(mdi, 101, DateTime.Today.AddDays(3), form: form);
+            Assert.Equal(eId, Convert.ToInt32(Db.Scalar("SELECT eID FROM tblBooking")));
+            Assert.Equal(eId, Convert.ToInt32(Db.Scalar("SELECT eID FROM tblInvoiceDetail")));
             Ui.Close(mdi);
         }
 
@@ -139,7 +148,7 @@ namespace EMS.Tests
         public void OnePortionShowsHallAOnly()
         {
             Db.SignIn();
-            ApplicationSettings.Portions = 1;
+            Db.Scalar("UPDATE tblLawn SET portions = 1");
             MDI mdi = Ui.OpenMdi();
 
             Assert.False(Ui.Field<MonthCalendar>(Ui.Open<Calendar>(mdi, "calenderToolStripMenuItem"), "clnLawnB").Visible);

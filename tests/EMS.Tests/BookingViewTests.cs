@@ -14,9 +14,7 @@ namespace EMS.Tests
         private static ViewBookingInformation BookAndView(MDI mdi, int number = 101, int days = 10)
         {
             BookingTests.Book(mdi, number, DateTime.Today.AddDays(days));
-            var view = (ViewBookingInformation)Ui.Child(mdi);
-            Ui.Field<ComboBox>(view, "cmbReceivedEmployeeList").SelectedValue = ApplicationSettings.EmployeeId.ToString();
-            return view;
+            return (ViewBookingInformation)Ui.Child(mdi);
         }
 
         private static string Text(Form form, string field)
@@ -27,7 +25,7 @@ namespace EMS.Tests
         [Fact]
         public void UpdateSavesServicesAndANewPaymentAndReopensWithTheNewTotals()
         {
-            Db.SignIn();
+            Db.SignIn(role: 2);
             Db.Insert("INSERT INTO tblValueAddedService (lawnID, name, totalPrice) VALUES (@0, 'Lights', 1000)", ApplicationSettings.lawnId);
             MDI mdi = Ui.OpenMdi();
             ViewBookingInformation view = BookAndView(mdi);
@@ -44,6 +42,7 @@ namespace EMS.Tests
             Assert.Equal("PENDING", Text(reopened, "lblPaymentStatus"));
             Assert.Equal(3000, Convert.ToInt32(Db.Scalar("SELECT amount FROM tblBookedValueAddedService WHERE quantity = 3")));
             Assert.Equal("Part payment", Db.Scalar("SELECT description FROM tblInvoiceDetail WHERE receivedAmount = 30000"));
+            Assert.Equal(ApplicationSettings.EmployeeId, Convert.ToInt32(Db.Scalar("SELECT eID FROM tblInvoiceDetail WHERE receivedAmount = 30000")));
             Ui.Close(mdi);
         }
 
@@ -91,7 +90,7 @@ namespace EMS.Tests
         [Fact]
         public void TransferMovesTheBookingToAFreeDayAndRefusesABookedOne()
         {
-            Db.SignIn();
+            Db.SignIn(role: 2);
             MDI mdi = Ui.OpenMdi();
             BookingTests.Book(mdi, 102, DateTime.Today.AddDays(20));
             ViewBookingInformation view = BookAndView(mdi);
@@ -114,7 +113,7 @@ namespace EMS.Tests
         [Fact]
         public void CancelledBookingFreesItsDayAndOpensReadOnly()
         {
-            Db.SignIn();
+            Db.SignIn(role: 2);
             MDI mdi = Ui.OpenMdi();
             ViewBookingInformation view = BookAndView(mdi);
             Ui.Field<ComboBox>(view, "cmbBookingStatus").SelectedValue = "3";
@@ -139,7 +138,7 @@ namespace EMS.Tests
         [Fact]
         public void OldFormBookingOpensInTheOldViewAndSavesItsCharges()
         {
-            Db.SignIn();
+            Db.SignIn(role: 2);
             int drink = Db.Insert("INSERT INTO tblColdDrinks (name) VALUES ('Cola')");
             int customer = Db.Insert("INSERT INTO tblCustomer (name, cell, address) VALUES ('Hina', '0300-7654321', 'Road 2')");
             Db.Insert("INSERT INTO tblBooking (lawnID, eID, cID, bookingNumber, noOfGuest, `portion`, bookingDate, functionDate, ceremony, rent, totalAmount, netAmount, totalPayable, invoiceBalance, invoiceStatus, isNewForm, cdName) " +
@@ -151,7 +150,6 @@ namespace EMS.Tests
             Ui.Click(search, "btnSubmit");
             Ui.Call(search, "dgvBase_CellContentClick", Ui.Field<DataGridView>(search, "dgvBase"), new DataGridViewCellEventArgs(1, 0));
             var view = Assert.IsType<ViewBookingInformationOld>(Ui.Child(mdi));
-            Ui.Field<ComboBox>(view, "cmbReceivedEmployeeList").SelectedValue = ApplicationSettings.EmployeeId.ToString();
             Ui.Type(view, "txtSound", "5000");
             Ui.Type(view, "txtAdvance", "10000");
 
@@ -173,6 +171,9 @@ namespace EMS.Tests
             MDI mdi = Ui.OpenMdi();
             BookingTests.Book(mdi, 101, DateTime.Today.AddDays(3));
             BookingTests.Book(mdi, 102, DateTime.Today.AddDays(4));
+            int refund = Db.Insert("INSERT INTO tblAccount (lawnID, name) VALUES (@0, 'Refund')", ApplicationSettings.lawnId);
+            Db.Insert("INSERT INTO tblDailyExpenses (lawnID, eID, accountId, bookingID, expenseDate, description, amount) VALUES (@0, @1, @2, 101, NOW(), 'x', 3000)",
+                ApplicationSettings.lawnId, ApplicationSettings.EmployeeId, refund);
             UpdateBookingNumber form = Ui.Open<UpdateBookingNumber>(mdi, "correctOrderNumberToolStripMenuItem");
             Ui.Type(form, "txtCurrentNumber", "101");
 
@@ -183,6 +184,11 @@ namespace EMS.Tests
             Assert.Contains(Ui.Answer(() => Ui.Click(form, "btnSubmit")), m => m.Contains("Order number updated"));
 
             Assert.Equal(1L, Db.Scalar("SELECT COUNT(*) FROM tblBooking WHERE bookingNumber = 105"));
+            Search search = Ui.Open<Search>(mdi, "searchToolStripMenuItem");
+            Ui.Type(search, "txtSearch", "105");
+            Ui.Click(search, "btnSubmit");
+            Ui.Call(search, "dgvBase_CellContentClick", Ui.Field<DataGridView>(search, "dgvBase"), new DataGridViewCellEventArgs(1, 0));
+            Assert.Equal("3,000", Text(Ui.Child(mdi), "txtRefund"));
             Ui.Close(mdi);
         }
     }

@@ -72,6 +72,9 @@ namespace EMS.Tests
             Ui.Type(form, "txtBookingId", "101");
             Ui.Answer(() => Ui.Click(form, "btnAddExpense"));
             Assert.Equal(101, Convert.ToInt32(Db.Scalar("SELECT bookingID FROM tblDailyExpenses WHERE amount = 500")));
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT toEid FROM tblDailyExpenses WHERE amount = 500")));
+            Employee staff = Ui.Open<Employee>(mdi, "employeeToolStripMenuItem");
+            Assert.Equal(9000, Convert.ToInt32(Ui.Field<DataGridView>(staff, "dgvBase").Rows[0].Cells["Balance"].Value));
             Ui.Close(mdi);
         }
 

@@ -124,15 +124,21 @@ namespace EMS.Tests
         {
             Db.SignIn();
             int second = Db.Insert("INSERT INTO tblLawn (name, alias, portions) VALUES ('Second lawn', 'SL', 1)");
-            ApplicationSettings.dtLawnAccess.Rows.Add(second, "Second lawn");
+            Db.Insert("INSERT INTO tblPermissionRight (lawnID, eID) VALUES (@0, @1)", second, ApplicationSettings.EmployeeId);
             MDI mdi = Ui.OpenMdi();
             Form before = Ui.Child(mdi);
+            ComboBox lawns = Ui.Field<ComboBox>(mdi, "cmbLawn");
 
-            Ui.Field<ComboBox>(mdi, "cmbLawn").SelectedValue = second;
+            lawns.SelectedValue = second;
 
             Assert.Equal(second, ApplicationSettings.lawnId);
+            Assert.Equal("SL", ApplicationSettings.LawnAlias);
             Assert.NotSame(before, Ui.Child(mdi));
             Assert.Contains("Second lawn", Ui.Field<Label>(Ui.Child(mdi), "lblWelcome").Text);
+            Calendar calendar = Ui.Open<Calendar>(mdi, "calenderToolStripMenuItem");
+            Assert.False(Ui.Field<Control>(calendar, "clnLawnB").Visible);
+            lawns.SelectedIndex = 0;
+            Assert.True(Ui.Field<Control>(Ui.Child(mdi), "clnLawnB").Visible);
             Ui.Close(mdi);
         }
     }

@@ -45,13 +45,14 @@ namespace EMS.Tests
         }
 
         /// <summary>
-        /// An empty database with one lawn (two portions) and one signed-in employee of the role.
+        /// An empty database with one lawn (two portions) and one signed-in employee of the role,
+        /// whose login is "ali" with the password "pw".
         /// </summary>
         public static int SignIn(int role = 1, string name = "Ali")
         {
             Reset();
             int lawnId = Insert("INSERT INTO tblLawn (name, alias, portions) VALUES ('Rose lawn', 'RL', 2)");
-            int eId = Insert("INSERT INTO tblEmployee (userTypeId, fullName, loginId, pwd) VALUES (@0, @1, 'ali', 'x')", role, name);
+            int eId = Insert("INSERT INTO tblEmployee (userTypeId, fullName, loginId, pwd) VALUES (@0, @1, 'ali', @2)", role, name, CommonHelper.Encrypt("pw"));
             Insert("INSERT INTO tblPermissionRight (lawnID, eID) VALUES (@0, @1)", lawnId, eId);
             EMSBL.ApplicationSettings.lawnId = lawnId;
             EMSBL.ApplicationSettings.EmployeeId = eId;
@@ -124,13 +125,18 @@ namespace EMS.Tests
             throw new MissingMethodException(owner.GetType().Name, name);
         }
 
-        /// <summary>The main window, signed in, with Home open.</summary>
+        /// <summary>The main window as the Login screen opens it for the signed-in employee, with Home open.</summary>
         public static MDI OpenMdi()
         {
-            var mdi = new MDI();
-            mdi.Show();
+            using (var login = new Login())
+            {
+                login.Show();
+                Type(login, "txtLoginId", "ali");
+                Type(login, "txtPassword", "pw");
+                Answer(() => Click(login, "btnLogin"));
+            }
             Application.DoEvents();
-            return mdi;
+            return Application.OpenForms.OfType<MDI>().Last();
         }
 
         /// <summary>Clicks a menu item of the main window and returns the screen it opens.</summary>
