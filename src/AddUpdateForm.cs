@@ -42,7 +42,7 @@ namespace EMS
             this.btnSubmit.BackColor = System.Drawing.Color.Maroon;
             this.btnSubmit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnSubmit.ForeColor = System.Drawing.Color.White;
-            this.btnSubmit.Location = new System.Drawing.Point(600, 600);
+            this.btnSubmit.Location = new System.Drawing.Point(1180, 20);
             this.btnSubmit.Name = "btnSubmit";
             this.btnSubmit.Size = new System.Drawing.Size(130, 40);
             this.btnSubmit.Text = "Save";
@@ -54,7 +54,7 @@ namespace EMS
             this.btnReset.BackColor = System.Drawing.Color.Gainsboro;
             this.btnReset.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnReset.ForeColor = System.Drawing.Color.Maroon;
-            this.btnReset.Location = new System.Drawing.Point(460, 600);
+            this.btnReset.Location = new System.Drawing.Point(1040, 20);
             this.btnReset.Name = "btnReset";
             this.btnReset.Size = new System.Drawing.Size(130, 40);
             this.btnReset.Text = "Reset";
