@@ -45,8 +45,8 @@ namespace EMS.Tests
         }
 
         /// <summary>
-        /// An empty database with one lawn (two portions) and one signed-in employee of the role,
-        /// whose login is "ali" with the password "pw".
+        /// An empty database with one lawn (two portions) and one employee of the role, whose login
+        /// is "ali" with the password "pw"; Ui.OpenMdi logs in as that employee.
         /// </summary>
         public static int SignIn(int role = 1, string name = "Ali")
         {
@@ -56,16 +56,7 @@ namespace EMS.Tests
             Insert("INSERT INTO tblPermissionRight (lawnID, eID) VALUES (@0, @1)", lawnId, eId);
             EMSBL.ApplicationSettings.lawnId = lawnId;
             EMSBL.ApplicationSettings.EmployeeId = eId;
-            EMSBL.ApplicationSettings.EmployeeName = name;
-            EMSBL.ApplicationSettings.UserRoleID = role;
-            EMSBL.ApplicationSettings.Portions = 2;
-            EMSBL.ApplicationSettings.LawnAlias = "RL";
             EMSBL.ApplicationSettings.NumberOfYears = 2;
-            var lawns = new System.Data.DataTable();
-            lawns.Columns.Add("lawnID", typeof(int));
-            lawns.Columns.Add("name", typeof(string));
-            lawns.Rows.Add(lawnId, "Rose lawn");
-            EMSBL.ApplicationSettings.dtLawnAccess = lawns;
             return eId;
         }
     }
