@@ -228,8 +228,9 @@ namespace EMS
             // Store the selected venue for every screen that opens after this. SelectedValue is
             // null when nothing is selected, and Convert.ToInt32 turns null into 0.
             ApplicationSettings.lawnId = Convert.ToInt32(cmbLawn.SelectedValue);
-            ApplicationSettings.Portions = Convert.ToInt32(((DataRowView)cmbLawn.SelectedItem)["portions"]);
-            ApplicationSettings.LawnAlias = ((DataRowView)cmbLawn.SelectedItem)["alias"].ToString();
+            DataRowView lawn = (DataRowView)cmbLawn.SelectedItem;
+            ApplicationSettings.Portions = Convert.ToInt32(lawn["portions"]);
+            ApplicationSettings.LawnAlias = lawn["alias"].ToString();
             // MdiChildren returns a copy of the child list, so OpenForm can close the children
             // while this loop runs. Because OpenForm keeps only one child open, the loop normally
             // matches once and rebuilds that screen so it reads the new lawnId.
