@@ -127,7 +127,9 @@ namespace EMS
         private void MDI_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing the main window ends the whole application, including any other open
-            // top-level forms.
+            // top-level forms. Mono's Application.Exit raises FormClosing again on every open form,
+            // this one included, so the handler detaches first.
+            FormClosing -= MDI_FormClosing;
             Application.Exit();
         }
 

@@ -153,6 +153,7 @@ namespace EMS
         /// </summary>
         private void NewAccountEmployee_FormClosing(object sender, FormClosingEventArgs e)
         {
+            FormClosing -= NewAccountEmployee_FormClosing;
             Application.Exit();
         }
 

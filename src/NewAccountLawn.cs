@@ -61,6 +61,7 @@ namespace EMS
 
         private void NewAccountLawn_FormClosing(object sender, FormClosingEventArgs e)
         {
+            FormClosing -= NewAccountLawn_FormClosing;
             Application.Exit();
         }
 

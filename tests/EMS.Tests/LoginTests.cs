@@ -67,6 +67,40 @@ namespace EMS.Tests
             Ui.Close(mdi);
         }
 
+        /// <summary>
+        /// Closes the main window after a registration; the registration windows stay open, hidden.
+        /// </summary>
+        private class ClosingRun : MarshalByRefObject
+        {
+            public int OpenFormsAfterClosingTheMainWindow()
+            {
+                Db.Reset();
+                Register("sara", "pw1");
+                LogIn(Latest<Login>(), "sara", "pw1");
+
+                Application.OpenForms.OfType<MDI>().Single().Close();
+                Application.DoEvents();
+                return Application.OpenForms.Count;
+            }
+        }
+
+        [Fact]
+        public void ClosingTheMainWindowAfterARegistrationEndsTheApplication()
+        {
+            // Application.Exit closes every form and posts quit messages that would end the message
+            // boxes of later tests, so the program runs in a domain of its own.
+            AppDomain domain = AppDomain.CreateDomain("EMS", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                var run = (ClosingRun)domain.CreateInstanceAndUnwrap(typeof(ClosingRun).Assembly.FullName, typeof(ClosingRun).FullName);
+                Assert.Equal(0, run.OpenFormsAfterClosingTheMainWindow());
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
         [Fact]
         public void AWrongPasswordIsRefused()
         {
