@@ -325,7 +325,7 @@ END //
 DROP PROCEDURE IF EXISTS tblAccount_Get //
 CREATE PROCEDURE tblAccount_Get(p_accountId INT, p_lawnId INT, p_pickList BOOL)
 BEGIN
-    SELECT accountId, name, IF(active, 'Active', 'Inactive') AS Status, active
+    SELECT accountId, name, IF(active, 'Active', 'Inactive') AS Status, active, 'Delete' AS `Delete`
     FROM tblAccount
     WHERE lawnID = p_lawnId AND (p_accountId IS NULL OR accountId = p_accountId)
       AND (p_pickList IS NULL OR p_pickList = FALSE OR active)
@@ -379,7 +379,8 @@ END //
 DROP PROCEDURE IF EXISTS tblValueAddedServices_Get //
 CREATE PROCEDURE tblValueAddedServices_Get(p_valueAddedServiceId INT, p_lawnId INT, p3 INT)
 BEGIN
-    SELECT valueAddedServiceId, name, basePrice, commission, extra, totalPrice, IF(active, 'Active', 'Inactive') AS status, active, dateAdded
+    SELECT valueAddedServiceId, name, basePrice, commission, extra, totalPrice, IF(active, 'Active', 'Inactive') AS status, active, dateAdded,
+           'Delete' AS `Delete`
     FROM tblValueAddedService
     WHERE lawnID = p_lawnId AND (p_valueAddedServiceId IS NULL OR valueAddedServiceId = p_valueAddedServiceId)
     ORDER BY name;

@@ -6,8 +6,8 @@ using System.Windows.Forms;
 namespace EMS
 {
     /// <summary>
-    /// Lists the organisation's accounts in the shared base grid. Clicking a cell in the link
-    /// column either deletes that account or opens it for editing, depending on the cell's text.
+    /// Lists the organisation's accounts in the shared base grid. Clicking an account's name opens
+    /// it for editing; clicking its Delete link deletes it.
     /// </summary>
     public class Account : GridViewForm
     {
@@ -19,6 +19,7 @@ namespace EMS
         private DataGridViewTextBoxColumn accountId;
         private DataGridViewLinkColumn accountName;
         private DataGridViewTextBoxColumn Status;
+        private DataGridViewLinkColumn delete;
 
         public Account()
         {
@@ -56,16 +57,15 @@ namespace EMS
             int rowIndex = e.RowIndex;
             int columnIndex = e.ColumnIndex;
 
-            // Only column 1, the account-name link column, acts on a click. Header clicks arrive
-            // with RowIndex -1 and are ignored.
-            if (e.RowIndex >= 0 && columnIndex == 1 && this.dgvBase.Rows.Count > 0)
+            // Only column 1, the account-name link column, and column 3, the delete link column,
+            // act on a click. Header clicks arrive with RowIndex -1 and are ignored.
+            if (e.RowIndex >= 0 && (columnIndex == 1 || columnIndex == 3) && this.dgvBase.Rows.Count > 0)
             {
-                // The cell's own text picks the action. Text reading "delete" in any letter case
-                // deletes the account; any other text opens the update form.
-                string actionType = this.dgvBase.Rows[rowIndex].Cells[columnIndex].Value.ToString();
-                // Column 0 is the hidden accountId column. Convert.ToInt16 throws
-                // OverflowException for ids above 32767.
-                int Id = Convert.ToInt16(this.dgvBase.Rows[rowIndex].Cells[0].Value);
+                // The clicked column picks the action: the delete link deletes the account; the
+                // name opens the update form, whatever the name reads.
+                string actionType = this.dgvBase.Columns[columnIndex].Name;
+                // Column 0 is the hidden accountId column.
+                int Id = Convert.ToInt32(this.dgvBase.Rows[rowIndex].Cells[0].Value);
 
                 if (actionType.ToLower() == "delete")
                 {
@@ -115,6 +115,7 @@ namespace EMS
             this.accountId = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.accountName = new System.Windows.Forms.DataGridViewLinkColumn();
             this.Status = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.delete = new System.Windows.Forms.DataGridViewLinkColumn();
             this.SuspendLayout();
             // 
             // accountId
@@ -137,14 +138,24 @@ namespace EMS
             this.Status.Name = "Status";
             this.Status.Width = 120;
             // 
+            // delete
+            // 
+            this.delete.DataPropertyName = "Delete";
+            this.delete.HeaderText = string.Empty;
+            this.delete.Name = "Delete";
+            this.delete.Width = 80;
+            // 
             // dgvBase
             // 
             this.dgvBase.Columns.Add(this.accountId);
             this.dgvBase.Columns.Add(this.accountName);
             this.dgvBase.Columns.Add(this.Status);
+            this.dgvBase.Columns.Add(this.delete);
             // Link colours are set once the column is in the grid: Mono's setters need the grid.
             this.accountName.LinkColor = Color.Maroon;
             this.accountName.ActiveLinkColor = Color.Maroon;
+            this.delete.LinkColor = Color.Maroon;
+            this.delete.ActiveLinkColor = Color.Maroon;
             // 
             // Account
             // 

@@ -411,7 +411,7 @@ namespace EMS
 
                     // Report failures are swallowed so the grid and total still update. Views -1
                     // and -2 get no new report; the viewer keeps its current source and is only
-                    // refreshed.
+                    // refreshed. A report that is replaced is released first.
                     try
                     {
                         //-- Load report
@@ -421,6 +421,7 @@ namespace EMS
                             //-- Account details
                             reportDocument = new rtpAccountDetail();
                             reportDocument.SetDataSource(dataTable.DefaultView);
+                            (this.rptViewer.ReportSource as ReportDocument)?.Dispose();
                             this.rptViewer.ReportSource = reportDocument;
                         }
                         else if (Convert.ToInt32(this.lstAccounts.SelectedValue.ToString()) == 0)
@@ -428,6 +429,7 @@ namespace EMS
                             //-- Account summary
                             reportDocument = new rptAccountSummary();
                             reportDocument.SetDataSource(dataTable.DefaultView);
+                            (this.rptViewer.ReportSource as ReportDocument)?.Dispose();
                             this.rptViewer.ReportSource = reportDocument;
                         }
                         this.rptViewer.RefreshReport();

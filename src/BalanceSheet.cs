@@ -95,6 +95,8 @@ namespace EMS
                 Binder.BindGrid("tblBalanceSheet", ActionType.Get, RequestSettings.request,
                     ref dgvBase);
 
+                // The report being replaced is released, so reloads leave no open report behind.
+                (rptViewer.ReportSource as ReportDocument)?.Dispose();
                 rptViewer.ReportSource = null;
                 rptViewer.RefreshReport();
 

@@ -369,7 +369,7 @@ namespace EMS
       {
         ApplicationSettings.lawnId,
         this.cmbEmployeeList.SelectedValue.ToString(),
-        this.rdbNew.Visible ? null : ((System.Web.UI.WebControls.ListItem) this.cmbCustomerList.SelectedItem).Value,
+        this.rdbNew.Checked ? null : ((System.Web.UI.WebControls.ListItem) this.cmbCustomerList.SelectedItem).Value,
         ApplicationSettings.LawnAlias,
         Convert.ToInt32(this.txtBookingID.Text.Replace(",", string.Empty)),
         Helper.GenerateBookingReferenceNumber(),
@@ -381,7 +381,7 @@ namespace EMS
         this.txtInstructions.Text.Length > 0 ? (object) this.txtInstructions.Text : null,
         BookingStatus.Booked,
         Helper.GetDateTime(),
-        this.rdbNew.Visible ? this.txtCustomerName.Text : ((System.Web.UI.WebControls.ListItem) this.cmbCustomerList.SelectedItem).Text,
+        this.rdbNew.Checked ? this.txtCustomerName.Text : ((System.Web.UI.WebControls.ListItem) this.cmbCustomerList.SelectedItem).Text,
         this.txtAddress.Text,
         this.txtphone.Text,
         this.txtCell.Text,
@@ -710,9 +710,9 @@ namespace EMS
         // A frozen date that has already passed is shown sea green; every other booked date is
         // shown orange.
         dtis[index].BackColor1 = isFreezed && dtis[index].Date < DateTime.Now ? Color.LightSeaGreen : Color.Orange;
-        calendar.AddDateInfo(dtis);
         index++;
       }
+      calendar.AddDateInfo(dtis);
     }
   }
 }

@@ -187,8 +187,7 @@ namespace EMS
                 oDateItems[i] = new DateItem();
                 bool isFreezed = Convert.ToBoolean(row["isFreezed"]);
                 // The date is rebuilt from the cell's text, assuming an M/d/yyyy form with a "
-                // 12:00:00 AM" time suffix. Any other current culture or time part would make the
-                // year parse throw.
+                // 12:00:00 AM" time suffix, which the en-US culture that Program.Main sets gives.
                 string[] dateParts = row["functionDate"].ToString().Split(new char[] { '/' });
                 oDateItems[i].Date = new DateTime(Convert.ToInt32(dateParts[2].Replace(" 12:00:00 AM", string.Empty)), Convert.ToInt32(dateParts[0]), Convert.ToInt32(dateParts[1]));
                 oDateItems[i].Text = row["bookingNumber"].ToString() + Environment.NewLine + row["CustomerName"].ToString();
@@ -196,9 +195,9 @@ namespace EMS
                 // Frozen bookings that are already past show in sea green. All others show in
                 // orange.
                 oDateItems[i].BackColor1 = (isFreezed && (oDateItems[i].Date < DateTime.Now)) ? Color.LightSeaGreen : Color.Orange;
-                calendar.AddDateInfo(oDateItems);
                 i++;
             }
+            calendar.AddDateInfo(oDateItems);
         }
 
         /// <summary>

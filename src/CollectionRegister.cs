@@ -89,6 +89,8 @@ namespace EMS
                 #endregion
 
                 #region Create Report with Data
+                // The report being replaced is released, so reloads leave no open report behind.
+                (rptViewer.ReportSource as ReportDocument)?.Dispose();
                 rptViewer.ReportSource = null;
                 rptViewer.RefreshReport();
                 if (dgvBase.DataSource != null)

@@ -111,6 +111,8 @@ namespace EMS
                 dgvBase.DataSource = null;
                 lblTotal.Text = "0";
                 EMSBL.Binder.BindGrid("tblDailyExpenses", EMSBL.ActionType.Get, EMSBL.RequestSettings.request, ref dgvBase, null, false, false);
+                // The report being replaced is released, so reloads leave no open report behind.
+                (rptViewer.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument)?.Dispose();
                 rptViewer.ReportSource = null;
                 rptViewer.RefreshReport();
 
@@ -363,6 +365,8 @@ namespace EMS
                     pnllblEmployeeName.Visible = false;
                     PnlcmbToEmployee.DataSource = null;
                     PnltxtBookingId.Visible = false;
+                    // Cleared, so an earlier refund's booking id is not saved onto this expense.
+                    PnltxtBookingId.Text = string.Empty;
 
                     // OpenPopup rebinds the account and employee lists, so it has to run before
                     // the saved values are selected below.

@@ -121,6 +121,8 @@ namespace EMS
                 dgvBase.DataSource = null;
                 this.lblTotal.Text = "0";
                 EMSBL.Binder.BindGrid("tblPremium", EMSBL.ActionType.Get, (object[])EMSBL.RequestSettings.request, ref this.dgvBase, null, false, false);
+                // The report being replaced is released, so reloads leave no open report behind.
+                (rptViewer.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument)?.Dispose();
                 rptViewer.ReportSource = null;
                 rptViewer.RefreshReport();
 

@@ -46,6 +46,9 @@ namespace EMS
                 EMSBL.ApplicationSettings.NumberOfYears = Convert.ToInt32(ConfigurationManager.AppSettings["NumberOfYears"]);
                 EMSBL.ApplicationSettings.SzeryfURL = ConfigurationManager.AppSettings["SzeryfURL"];
                 EMSBL.ApplicationSettings.VersionNumber = CommonHelper.GetRunningVersion().ToString();
+                // The screens write and read dates as month/day/year text and amounts with ","
+                // group separators, so the UI thread keeps US formats whatever the machine's culture.
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
                 Application.Run(new Login());
             }
             catch (Exception ex)

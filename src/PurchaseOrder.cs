@@ -65,9 +65,8 @@ namespace EMS
             if (rowIndex > -1)
             {
                 int colIndex = e.ColumnIndex;
-                // Cell 0 is the hidden purchaseOrderId column because it is added first. Ids
-                // outside the Int16 range throw OverflowException.
-                Int16 id = Convert.ToInt16(this.dgvBase.Rows[rowIndex].Cells[0].Value);
+                // Cell 0 is the hidden purchaseOrderId column because it is added first.
+                int id = Convert.ToInt32(this.dgvBase.Rows[rowIndex].Cells[0].Value);
                 CommonHelper.OpenForm(this, new AddUpdatePurchaseOrder("Update", id));
             }
         }

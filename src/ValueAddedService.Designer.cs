@@ -20,6 +20,7 @@ namespace EMS
             this.totalPrice = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.status = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dateAdded = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.delete = new System.Windows.Forms.DataGridViewLinkColumn();
             base.SuspendLayout();
             this.valueAddedServiceId.DataPropertyName = "valueAddedServiceId";
             this.valueAddedServiceId.Name = "valueAddedServiceId";
@@ -44,7 +45,7 @@ namespace EMS
             this.extra.HeaderText = "Extra";
             this.extra.Name = "extra";
             this.extra.ReadOnly = true;
-            this.commission.Width = 100;
+            this.extra.Width = 100;
             this.totalPrice.DataPropertyName = "totalPrice";
             this.totalPrice.HeaderText = "Total price";
             this.totalPrice.Name = "totalPrice";
@@ -53,13 +54,18 @@ namespace EMS
             this.status.DataPropertyName = "status";
             this.status.HeaderText = "Status";
             this.status.Name = "status";
-            this.totalPrice.Width = 80;
+            this.status.Width = 80;
             this.status.ReadOnly = true;
             this.dateAdded.DataPropertyName = "dateAdded";
             this.dateAdded.HeaderText = "Date added";
             this.dateAdded.Name = "dateAdded";
             this.dateAdded.ReadOnly = true;
             this.dateAdded.Width = 200;
+            this.delete.DataPropertyName = "Delete";
+            this.delete.HeaderText = string.Empty;
+            this.delete.Name = "Delete";
+            this.delete.ReadOnly = true;
+            this.delete.Width = 80;
             base.dgvBase.Columns.Add(this.valueAddedServiceId);
             base.dgvBase.Columns.Add(this.name);
             base.dgvBase.Columns.Add(this.basePrice);
@@ -68,9 +74,12 @@ namespace EMS
             base.dgvBase.Columns.Add(this.totalPrice);
             base.dgvBase.Columns.Add(this.status);
             base.dgvBase.Columns.Add(this.dateAdded);
+            base.dgvBase.Columns.Add(this.delete);
             // Link colours are set once the column is in the grid: Mono's setters need the grid.
             this.name.ActiveLinkColor = System.Drawing.Color.Maroon;
             this.name.LinkColor = System.Drawing.Color.Maroon;
+            this.delete.ActiveLinkColor = System.Drawing.Color.Maroon;
+            this.delete.LinkColor = System.Drawing.Color.Maroon;
             this.Name = "ValueAddedService";
             this.Text = "Value Added Service(s)";
             base.Load += new System.EventHandler(this.ValueAddedService_Load);
@@ -85,5 +94,6 @@ namespace EMS
         private System.Windows.Forms.DataGridViewTextBoxColumn totalPrice;
         private System.Windows.Forms.DataGridViewTextBoxColumn status;
         private System.Windows.Forms.DataGridViewTextBoxColumn dateAdded;
+        private System.Windows.Forms.DataGridViewLinkColumn delete;
     }
 }

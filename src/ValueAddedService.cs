@@ -34,12 +34,11 @@ namespace EMS
             int rowIndex = e.RowIndex;
             if (rowIndex > -1) {
                 int columnIndex = e.ColumnIndex;
-                string source = dgvBase.Rows[rowIndex].Cells[columnIndex].Value.ToString();
-                // Column 0 is the hidden valueAddedServiceId column; Convert.ToInt16 throws on ids
-                // above 32767.
-                int num = Convert.ToInt16(dgvBase.Rows[rowIndex].Cells[0].Value);
-                // Only a cell whose value reads "delete" in any case triggers deletion; every
-                // other clickable cell opens the edit form.
+                string source = dgvBase.Columns[columnIndex].Name;
+                // Column 0 is the hidden valueAddedServiceId column.
+                int num = Convert.ToInt32(dgvBase.Rows[rowIndex].Cells[0].Value);
+                // Only the Delete link column triggers deletion; every other clickable cell opens
+                // the edit form, whatever its text reads.
                 if (source.ToLower() == "delete") {
                     RequestSettings.request = new object[] { num, ApplicationSettings.lawnId };
                     RequestSettings.response = Helper.Manager("tblValueAddedServices", ActionType.Delete, ((object[])RequestSettings.request), RequestType.Transaction);

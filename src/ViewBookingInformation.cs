@@ -200,6 +200,7 @@ namespace EMS
                     pnlInvoiceInformation.Enabled = false;
                     pnlInvoiceDetails.Enabled = false;
                     pnlValueAddedServices.Enabled = false;
+                    chkIsFreezed.Enabled = false;
 
                     cmbReceivedEmployeeList.SelectedValue = dtBookingInformation.Rows[0]["eID"].ToString();
 
@@ -377,7 +378,7 @@ namespace EMS
             lblTotalReceived.Text = String.Format("{0:n0}", paymentReceived);
             lblTotalAmount.Text = String.Format("{0:n0}", totalAmount);
             lblNetAmount.Text = String.Format("{0:n0}", netAmount);
-            txtSalesTaxAmount.Text = String.Format("{0:n0}", salesTaxAmount);
+            txtSalesTaxAmount.Text = String.Format("{0:n0}", (int)salesTaxAmount);
             lblBalance.Text = String.Format("{0:n0}", balance);
             lblNetPayable.Text = String.Format("{0:n0}", netPayable);
 
@@ -467,6 +468,8 @@ namespace EMS
             pnlInvoiceInformation.Enabled = true;
             pnlInvoiceDetails.Enabled = true;
             pnlValueAddedServices.Enabled = true;
+            cmbBookingStatus.Enabled = true;
+            SetPermission();
         }
 
         private void CloseInvoiceDetailPopup()
@@ -1218,7 +1221,7 @@ namespace EMS
         }
 
         /// <summary>
-        /// Unfreezing re-enables the panels but leaves the status combo disabled.
+        /// Unfreezing re-enables the panels and the status combo.
         /// </summary>
         private void chkIsFreezed_CheckedChanged(object sender, EventArgs e)
         {

@@ -404,6 +404,7 @@ namespace EMS
                 pnlInvoiceInformation.Enabled = false;
                 pnlInvoiceDetails.Enabled = false;
                 pnlValueAddedServices.Enabled = false;
+                chkIsFreezed.Enabled = false;
             }
             // Runs last, so role restrictions override the enabling done above.
             SetPermission();
@@ -535,9 +536,8 @@ namespace EMS
             lblTotalReceived.Text = string.Format("{0:n0}", totalReceived);
             lblTotalAmount.Text = string.Format("{0:n0}", totalAmount);
             lblNetAmount.Text = string.Format("{0:n0}", netAmount);
-            // salesTaxAmount is still the untruncated decimal here. n0 rounds it for display, so
-            // 19200.6 shows 19,201, while 19200 went into the net amount.
-            txtSalesTaxAmount.Text = string.Format("{0:n0}", salesTaxAmount);
+            // The tax is shown and saved truncated, as it went into the net amount.
+            txtSalesTaxAmount.Text = string.Format("{0:n0}", (int)salesTaxAmount);
             lblBalance.Text = string.Format("{0:n0}", balance);
             lblNetPayable.Text = string.Format("{0:n0}", netPayable);
             lblMineralWaterAmount.Text = string.Format("{0:n0}", totalMWaterAmount);
@@ -625,8 +625,7 @@ namespace EMS
             cmbBookingStatus.Enabled = false;
         }
         /// <summary>
-        /// The status combo is not re-enabled here, so it stays locked after freezing once, until
-        /// the form is reloaded.
+        /// The status combo is re-enabled too; SetPermission then locks it again for role 3.
         /// </summary>
         private void EnableForm()
         {
@@ -635,6 +634,8 @@ namespace EMS
             pnlInvoiceInformation.Enabled = true;
             pnlInvoiceDetails.Enabled = true;
             pnlValueAddedServices.Enabled = true;
+            cmbBookingStatus.Enabled = true;
+            SetPermission();
         }
         private void CloseInvoiceDetailPopup()
         {
@@ -778,9 +779,10 @@ namespace EMS
             ClnA.Dates.Clear();
 
             // The view is reset to the current month on each load, whatever month was shown
-            // before.
+            // before, and reaches as far ahead as bookings may be made.
             ClnA.ActiveMonth.Month = DateTime.Now.Month;
             ClnA.ActiveMonth.Year = DateTime.Now.Year;
+            ClnA.MaxDate = DateTime.Now.AddYears(ApplicationSettings.NumberOfYears);
 
             RequestSettings.request = new object[] { Portion, ApplicationSettings.lawnId, BookingStatus.Booked };
             RequestSettings.response = Helper.Manager("tblBookingDates", ActionType.Get, RequestSettings.request, RequestType.Transaction);
@@ -803,8 +805,8 @@ namespace EMS
                         myDateItems[i].Date = new System.DateTime(Convert.ToInt32(strSplitDate[2]), Convert.ToInt32(strSplitDate[0]), Convert.ToInt32(strSplitDate[1]));
                         myDateItems[i].BackColor1 = Color.Orange;
                         myDateItems[i].BackColor2 = Color.Orange;
-                        ClnA.AddDateInfo(myDateItems);
                     }
+                    ClnA.AddDateInfo(myDateItems);
                     tempDataTable.Dispose();
                     tempDataTable = null;
                 }
@@ -1311,8 +1313,7 @@ namespace EMS
         }
 
         /// <summary>
-        /// Freezing disables every panel. Unfreezing re-enables them but leaves the status combo
-        /// disabled.
+        /// Freezing disables every panel and the status combo. Unfreezing re-enables them.
         /// </summary>
         private void chkIsFreezed_CheckedChanged(object sender, EventArgs e)
         {

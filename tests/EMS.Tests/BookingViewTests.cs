@@ -135,21 +135,47 @@ namespace EMS.Tests
             Ui.Close(mdi);
         }
 
+        /// <summary>Booking 55 of the old form, five days ahead, found by Search and open in its view.</summary>
+        private static ViewBookingInformationOld OldFormView(MDI mdi, int drink = 0)
+        {
+            int customer = Db.Insert("INSERT INTO tblCustomer (name, cell, address) VALUES ('Hina', '0300-7654321', 'Road 2')");
+            Db.Insert("INSERT INTO tblBooking (lawnID, eID, cID, bookingNumber, noOfGuest, `portion`, bookingDate, functionDate, ceremony, rent, totalAmount, netAmount, totalPayable, invoiceBalance, invoiceStatus, isNewForm, cdName) " +
+                "VALUES (@0, @1, @2, 55, 100, 'A', NOW(), @3, 'Mehndi', 50000, 50000, 50000, 50000, 50000, 'PENDING', FALSE, @4)",
+                ApplicationSettings.lawnId, ApplicationSettings.EmployeeId, customer, DateTime.Today.AddDays(5), drink);
+            Search search = Ui.Open<Search>(mdi, "searchToolStripMenuItem");
+            Ui.Type(search, "txtSearch", "55");
+            Ui.Click(search, "btnSubmit");
+            Ui.Call(search, "dgvBase_CellContentClick", Ui.Field<DataGridView>(search, "dgvBase"), new DataGridViewCellEventArgs(1, 0));
+            return Assert.IsType<ViewBookingInformationOld>(Ui.Child(mdi));
+        }
+
+        [Fact]
+        public void OldViewTransfersTheBookingToADayPickedOnTheCalendarNextMonth()
+        {
+            Db.SignIn(role: 2);
+            MDI mdi = Ui.OpenMdi();
+            ViewBookingInformationOld view = OldFormView(mdi);
+            Ui.Field<ComboBox>(view, "cmbBookingStatus").SelectedValue = "2";
+            var calendar = Ui.Field<Pabo.Calendar.MonthCalendar>(view, "ClnA");
+
+            Ui.Call(calendar, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, calendar.Width - 5, 5, 0));
+            DateTime target = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 15).AddMonths(1);
+            var cell = (System.Drawing.Rectangle)Ui.Call(calendar, "CellBounds", (int)target.AddDays(1 - target.Day).DayOfWeek + 14);
+            Ui.Call(calendar, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0));
+            Ui.Type(view, "pnlTransfertxtReason", "Rain");
+            Ui.Answer(() => Ui.Click(view, "btnTransferBooking"));
+
+            Assert.Equal(target, Convert.ToDateTime(Db.Scalar("SELECT functionDate FROM tblBooking")));
+            Ui.Close(mdi);
+        }
+
         [Fact]
         public void OldFormBookingOpensInTheOldViewAndSavesItsCharges()
         {
             Db.SignIn(role: 2);
             int drink = Db.Insert("INSERT INTO tblColdDrinks (name) VALUES ('Cola')");
-            int customer = Db.Insert("INSERT INTO tblCustomer (name, cell, address) VALUES ('Hina', '0300-7654321', 'Road 2')");
-            Db.Insert("INSERT INTO tblBooking (lawnID, eID, cID, bookingNumber, noOfGuest, `portion`, bookingDate, functionDate, ceremony, rent, totalAmount, netAmount, totalPayable, invoiceBalance, invoiceStatus, isNewForm, cdName) " +
-                "VALUES (@0, @1, @2, 55, 100, 'A', NOW(), @3, 'Mehndi', 50000, 50000, 50000, 50000, 50000, 'PENDING', FALSE, @4)",
-                ApplicationSettings.lawnId, ApplicationSettings.EmployeeId, customer, DateTime.Today.AddDays(5), drink);
             MDI mdi = Ui.OpenMdi();
-            Search search = Ui.Open<Search>(mdi, "searchToolStripMenuItem");
-            Ui.Type(search, "txtSearch", "55");
-            Ui.Click(search, "btnSubmit");
-            Ui.Call(search, "dgvBase_CellContentClick", Ui.Field<DataGridView>(search, "dgvBase"), new DataGridViewCellEventArgs(1, 0));
-            var view = Assert.IsType<ViewBookingInformationOld>(Ui.Child(mdi));
+            ViewBookingInformationOld view = OldFormView(mdi, drink);
             Ui.Type(view, "txtSound", "5000");
             Ui.Type(view, "txtAdvance", "10000");
 

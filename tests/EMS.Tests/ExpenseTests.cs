@@ -128,5 +128,28 @@ namespace EMS.Tests
             Assert.False(Ui.Field<Control>(form, "pnlUpdateExpense").Visible);
             Ui.Close(mdi);
         }
+
+        [Fact]
+        public void RefundBookingIsNotSavedOntoTheNextEditedExpense()
+        {
+            Db.SignIn();
+            int refund = Db.Insert("INSERT INTO tblAccount (lawnID, name) VALUES (@0, 'Customer Refund')", ApplicationSettings.lawnId);
+            Db.Insert("INSERT INTO tblDailyExpenses (lawnID, eID, accountId, bookingID, expenseDate, description, amount) VALUES (@0, @1, @2, 101, @3, 'Returned', 500)",
+                ApplicationSettings.lawnId, ApplicationSettings.EmployeeId, refund, DateTime.Today);
+            int water = AddExpense("Water", DateTime.Today, 100);
+            MDI mdi = Ui.OpenMdi();
+            DailyExpenses form = Open(mdi);
+            DataGridView grid = Ui.Field<DataGridView>(form, "dgvBase");
+            int refundRow = grid.Rows[0].Cells[2].Value.Equals("Returned") ? 0 : 1;
+
+            Ui.Call(form, "dgvBase_CellContentClick", grid, new DataGridViewCellEventArgs(2, refundRow));
+            Assert.Equal("101", Ui.Field<TextBox>(form, "PnltxtBookingId").Text);
+            Ui.Click(form, "btnCancel");
+            Ui.Call(form, "dgvBase_CellContentClick", grid, new DataGridViewCellEventArgs(2, 1 - refundRow));
+            Ui.Answer(() => Ui.Click(form, "btnUpdate"));
+
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COALESCE(bookingID, 0) FROM tblDailyExpenses WHERE expensesId = @0", water)));
+            Ui.Close(mdi);
+        }
     }
 }

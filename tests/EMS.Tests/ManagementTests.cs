@@ -49,20 +49,24 @@ namespace EMS.Tests
         }
 
         [Fact]
-        public void AccountNamedDeleteIsDeletedUnlessExpensesUseIt()
+        public void AccountNamedDeleteOpensForEditingAndItsDeleteLinkDeletesItUnlessExpensesUseIt()
         {
             Db.SignIn();
-            int used = Db.Insert("INSERT INTO tblAccount (lawnID, name) VALUES (@0, 'delete')", ApplicationSettings.lawnId);
-            Db.Insert("INSERT INTO tblDailyExpenses (lawnID, eID, accountId, expenseDate, description, amount) VALUES (@0, @1, @2, NOW(), 'x', 5)",
-                ApplicationSettings.lawnId, ApplicationSettings.EmployeeId, used);
+            Db.Scalar("INSERT INTO tblAccount (accountId, lawnID, name) VALUES (40000, @0, 'Delete')", ApplicationSettings.lawnId);
+            Db.Insert("INSERT INTO tblDailyExpenses (lawnID, eID, accountId, expenseDate, description, amount) VALUES (@0, @1, 40000, NOW(), 'x', 5)",
+                ApplicationSettings.lawnId, ApplicationSettings.EmployeeId);
             MDI mdi = Ui.OpenMdi();
             Account list = Ui.Open<Account>(mdi, "accountToolStripMenuItem");
 
-            List<string> refused = Ui.Answer(() => ClickCell(list, 0, 1));
+            ClickCell(list, 0, 1);
+            Assert.Equal("Delete", Ui.Field<TextBox>(Assert.IsType<AddUpdateAccount>(Ui.Child(mdi)), "txtName").Text);
+            Assert.Equal(1L, Db.Scalar("SELECT COUNT(*) FROM tblAccount"));
+            list = Ui.Open<Account>(mdi, "accountToolStripMenuItem");
+            List<string> refused = Ui.Answer(() => ClickCell(list, 0, 3));
             Assert.Contains(refused, m => m.Contains("can not be deleted"));
             Db.Scalar("DELETE FROM tblDailyExpenses");
             list = (Account)Ui.Child(mdi);
-            List<string> deleted = Ui.Answer(() => ClickCell(list, 0, 1));
+            List<string> deleted = Ui.Answer(() => ClickCell(list, 0, 3));
 
             Assert.Contains(deleted, m => m.Contains("deleted successfully"));
             Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM tblAccount"));
@@ -150,6 +154,7 @@ namespace EMS.Tests
         public void PurchaseOrderIsAddedOnceAndOpensForEditingFromTheList()
         {
             Db.SignIn();
+            Db.Scalar("ALTER TABLE tblPurchaseOrder AUTO_INCREMENT = 40000");
             MDI mdi = Ui.OpenMdi();
             PurchaseOrder list = Ui.Open<PurchaseOrder>(mdi, "purchaseOrderToolStripMenuItem");
             Ui.Click(list, "btnSubmit");
@@ -195,14 +200,17 @@ namespace EMS.Tests
         }
 
         [Fact]
-        public void ValueAddedServiceNamedDeleteIsDeleted()
+        public void ValueAddedServiceNamedDeleteOpensForEditingAndItsDeleteLinkDeletesIt()
         {
             Db.SignIn();
-            Db.Insert("INSERT INTO tblValueAddedService (lawnID, name) VALUES (@0, 'delete')", ApplicationSettings.lawnId);
+            Db.Insert("INSERT INTO tblValueAddedService (valueAddedServiceId, lawnID, name) VALUES (40000, @0, 'delete')", ApplicationSettings.lawnId);
             MDI mdi = Ui.OpenMdi();
             ValueAddedService list = Ui.Open<ValueAddedService>(mdi, "valueAddredServiceToolStripMenuItem");
 
-            Ui.Answer(() => ClickCell(list, 0, 1));
+            ClickCell(list, 0, 1);
+            Assert.Equal("delete", Ui.Field<TextBox>(Assert.IsType<AddUpdateValueAddedService>(Ui.Child(mdi)), "txtName").Text);
+            list = Ui.Open<ValueAddedService>(mdi, "valueAddredServiceToolStripMenuItem");
+            Ui.Answer(() => ClickCell(list, 0, 8));
 
             Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM tblValueAddedService"));
             Ui.Close(mdi);
