@@ -44,7 +44,7 @@ namespace EMS
                 EMSBL.RequestSettings.request[2] = null;
                 // Request layout for a tblAccount Get: slot 1 carries lawnId and slots 0 and 2
                 // stay null. "accountId" names the grid's key column for the binder.
-                EMSBL.Binder.BindGrid("tblAccount", EMSBL.ActionType.Get, (object[])EMSBL.RequestSettings.request, ref this.dgvBase, "accountId", false, true);
+                EMSBL.Binder.BindGrid("tblAccount", EMSBL.ActionType.Get, EMSBL.RequestSettings.request, ref this.dgvBase, "accountId", false, true);
             }
             catch (Exception ex)
             {
@@ -73,14 +73,14 @@ namespace EMS
                     EMSBL.RequestSettings.request = new object[2];
                     EMSBL.RequestSettings.request[0] = Id;
                     EMSBL.RequestSettings.request[1] = EMSBL.ApplicationSettings.lawnId;
-                    EMSBL.RequestSettings.response = EMSBL.Helper.Manager("tblAccount", EMSBL.ActionType.Delete, (object[])EMSBL.RequestSettings.request, EMSBL.RequestType.Transaction);
+                    EMSBL.RequestSettings.response = EMSBL.Helper.Manager("tblAccount", EMSBL.ActionType.Delete, EMSBL.RequestSettings.request, EMSBL.RequestType.Transaction);
 
                     // Response slot 0 equal to "1" means the delete succeeded. Slot 1 holds the
                     // message, which is shown in both cases.
-                    if (((object[])EMSBL.RequestSettings.response)[0].ToString() == "1")
-                        MessageBox.Show(((object[])EMSBL.RequestSettings.response)[1].ToString(), "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    if (EMSBL.RequestSettings.response[0].ToString() == "1")
+                        MessageBox.Show(EMSBL.RequestSettings.response[1].ToString(), "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     else
-                        MessageBox.Show(((object[])EMSBL.RequestSettings.response)[1].ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show(EMSBL.RequestSettings.response[1].ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                     // A fresh Account form replaces this one after every delete attempt, so the
                     // list is always reloaded from the store.

@@ -37,7 +37,7 @@ namespace EMS
             // Slot 2 is set to true for this listing, unlike the plain account list. Items show
             // "name" and carry "accountId" as their value. LoadGrid treats a value above 0 as a
             // real account, and 0, -1 and -2 as summary views.
-            Binder.BindListBox("tblAccount", ref this.lstAccounts, (object[])RequestSettings.request, "name", "accountId", true);
+            Binder.BindListBox("tblAccount", ref this.lstAccounts, RequestSettings.request, "name", "accountId", true);
         }
         #endregion
 
@@ -398,7 +398,7 @@ namespace EMS
                 // the previous figures are not left on screen.
                 this.dgvBase.DataSource = null;
                 lblTotal.Text = "0";
-                EMSBL.Binder.BindGrid("tblAccountManagement", EMSBL.ActionType.Get, (object[])EMSBL.RequestSettings.request, ref this.dgvBase, null, false, false);
+                EMSBL.Binder.BindGrid("tblAccountManagement", EMSBL.ActionType.Get, EMSBL.RequestSettings.request, ref this.dgvBase, null, false, false);
 
                 //------------------------------------
                 //-- Loading Data to report

@@ -32,17 +32,17 @@ namespace EMS
         true,
         true
       };
-      this.cmbEmployeeList.DataSource = (object) null;
-      Binder.BindCombo("tblEmployee", ActionType.Get, (object[]) RequestSettings.request, ref this.cmbEmployeeList, "Name", "eID", false);
+      this.cmbEmployeeList.DataSource = null;
+      Binder.BindCombo("tblEmployee", ActionType.Get, RequestSettings.request, ref this.cmbEmployeeList, "Name", "eID", false);
       RequestSettings.request = new object[0];
-      RequestSettings.response = Helper.Manager("tblCeremonies", ActionType.Get, (object[]) RequestSettings.request, RequestType.Transaction);
+      RequestSettings.response = Helper.Manager("tblCeremonies", ActionType.Get, RequestSettings.request, RequestType.Transaction);
       AutoCompleteStringCollection customSource = new AutoCompleteStringCollection();
       // Ceremony suggestions are set only when the lookup succeeds; otherwise the box is plain
       // free text.
       if (RequestSettings.response[0].ToString() == "1")
       {
         DataTable table = ((DataSet) RequestSettings.response[2]).Tables[0];
-        foreach (DataRow row in (InternalDataCollectionBase) table.Rows)
+        foreach (DataRow row in table.Rows)
           customSource.Add(row["Ceremony"].ToString());
         this.txtCeremony.AutoCompleteMode = AutoCompleteMode.Suggest;
         this.txtCeremony.AutoCompleteSource = AutoCompleteSource.CustomSource;
@@ -101,61 +101,61 @@ namespace EMS
       // having already normalized the value.
       if (string.IsNullOrEmpty(this.txtBookingID.Text) || Convert.ToInt32(this.txtBookingID.Text) == 0)
       {
-        int num1 = (int) MessageBox.Show("Kindly enter Booking ID", "Required", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show("Kindly enter Booking ID", "Required", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         this.txtBookingID.Focus();
         return false;
       }
       else if (this.cmbEmployeeList.SelectedValue == null || this.cmbEmployeeList.SelectedValue.ToString() == "0")
       {
-        int num2 = (int) MessageBox.Show("Kindly select Manager from the list", "Required", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show("Kindly select Manager from the list", "Required", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         this.cmbEmployeeList.Focus();
         return false;
       }
       else if (string.IsNullOrEmpty(this.lblPortion.Text))
       {
-        int num3 = (int) MessageBox.Show("Kindly select Function portion", "Required", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show("Kindly select Function portion", "Required", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         this.lblPortion.Focus();
         return false;
       }
       else if (string.IsNullOrEmpty(this.lblFunctionDate.Text))
       {
-        int num4 = (int) MessageBox.Show("Kindly select Function date", "Required", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show("Kindly select Function date", "Required", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         this.lblFunctionDate.Focus();
         return false;
       }
       else if (string.IsNullOrEmpty(this.lblFunctionDay.Text))
       {
-        int num5 = (int) MessageBox.Show("Kindly select Function day", "Required", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show("Kindly select Function day", "Required", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         this.lblFunctionDay.Focus();
         return false;
       }
       else if (string.IsNullOrEmpty(this.txtNoOfguest.Text) || Convert.ToInt32(this.txtNoOfguest.Text) == 0)
       {
-        int num6 = (int) MessageBox.Show("Kindly enter No. of guests", "Required", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show("Kindly enter No. of guests", "Required", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         this.txtNoOfguest.Focus();
         return false;
       }
       else if (string.IsNullOrEmpty(this.txtCeremony.Text))
       {
-        int num7 = (int) MessageBox.Show("Kindly enter Ceremony", "Required", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show("Kindly enter Ceremony", "Required", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         this.txtCeremony.Focus();
         return false;
       }
       else if (string.IsNullOrEmpty(this.txtCustomerName.Text))
       {
-        int num8 = (int) MessageBox.Show("Kindly enter Customer name", "Required", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show("Kindly enter Customer name", "Required", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         this.txtCustomerName.Focus();
         return false;
       }
       else if (string.IsNullOrEmpty(this.txtCell.Text))
       {
-        int num9 = (int) MessageBox.Show("Kindly enter Cell number", "Required", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show("Kindly enter Cell number", "Required", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         this.txtCell.Focus();
         return false;
       }
       else if (string.IsNullOrEmpty(this.txtAddress.Text))
       {
-        int num10 = (int) MessageBox.Show("Kindly enter Address", "Required", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show("Kindly enter Address", "Required", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         this.txtAddress.Focus();
         return false;
       }
@@ -163,7 +163,7 @@ namespace EMS
         return true;
       else
       {
-        int num11 = (int) MessageBox.Show("Advance amount can not be greater then balance amount, Kindly check invoice detail", "Required", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show("Advance amount can not be greater then balance amount, Kindly check invoice detail", "Required", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         this.txtAdvance.Focus();
         return false;
       }
@@ -204,7 +204,7 @@ namespace EMS
       // Request layout is portion, lawn, status; only booked dates for hall A are fetched here,
       // and for hall B below.
       RequestSettings.request = new object[3] { "A", ApplicationSettings.lawnId, BookingStatus.Booked };
-      RequestSettings.response = Helper.Manager("tblBookingDates", ActionType.Get, (object[])RequestSettings.request, RequestType.Transaction);
+      RequestSettings.response = Helper.Manager("tblBookingDates", ActionType.Get, RequestSettings.request, RequestType.Transaction);
       if (RequestSettings.response[0].ToString() == "1")
         if (((DataSet)RequestSettings.response[2]).Tables.Count > 0)
           this.dtLawnA = ((DataSet)RequestSettings.response[2]).Tables[0];
@@ -219,7 +219,7 @@ namespace EMS
       this.dtLawnA = tempDateTable;
 
       RequestSettings.request = new object[3] { "B", ApplicationSettings.lawnId, BookingStatus.Booked };
-      RequestSettings.response = Helper.Manager("tblBookingDates", ActionType.Get, (object[])RequestSettings.request, RequestType.Transaction);
+      RequestSettings.response = Helper.Manager("tblBookingDates", ActionType.Get, RequestSettings.request, RequestType.Transaction);
       if (RequestSettings.response[0].ToString() == "1")
         if (((DataSet)RequestSettings.response[2]).Tables.Count > 0)
           this.dtLawnB = ((DataSet)RequestSettings.response[2]).Tables[0];
@@ -250,12 +250,12 @@ namespace EMS
       {
         RequestSettings.request = new object[2]
         {
-            (object) ApplicationSettings.lawnId,
-            (object) this.txtBookingID.Text
+            ApplicationSettings.lawnId,
+            this.txtBookingID.Text
         };
         // A response of "1" means the ID can be used for a new booking; the returned message is
         // shown in either case.
-        RequestSettings.response = Helper.Manager("tblBooking", ActionType.Check, (object[])RequestSettings.request, RequestType.Transaction);
+        RequestSettings.response = Helper.Manager("tblBooking", ActionType.Check, RequestSettings.request, RequestType.Transaction);
         this.lblBookingExist.Visible = true;
         if (RequestSettings.response[0].ToString() == "1")
         {
@@ -325,7 +325,7 @@ namespace EMS
       decimal salesTaxAmount = ((decimal)totalAmount) * (salesTaxrate/100);
       // Tax is cut to a whole number, not rounded, so every amount on the invoice stays an
       // integer. Example: 12.5% of 60001 is 7500.125, which is stored as 7500.
-      salesTaxAmount = (decimal) (int)salesTaxAmount;
+      salesTaxAmount = (int)salesTaxAmount;
       int netAmount = totalAmount + Convert.ToInt32(salesTaxAmount);
       int payable = netAmount - parsedDiscount;
       // The discount is counted as already received, so balance = net - advance - discount, while
@@ -378,7 +378,7 @@ namespace EMS
         Convert.ToDateTime(this.dtBookingDate.Text).ToString(),
         Convert.ToDateTime(this.lblFunctionDate.Text).ToString(),
         this.txtCeremony.Text,
-        this.txtInstructions.Text.Length > 0 ? (object) this.txtInstructions.Text : null,
+        this.txtInstructions.Text.Length > 0 ? this.txtInstructions.Text : null,
         BookingStatus.Booked,
         Helper.GetDateTime(),
         this.rdbNew.Checked ? this.txtCustomerName.Text : ((System.Web.UI.WebControls.ListItem) this.cmbCustomerList.SelectedItem).Text,
@@ -402,10 +402,10 @@ namespace EMS
         this.cmbPaymentMode.Text,
         this.txtNotes.Text
       };
-      RequestSettings.response = Helper.Manager("tblBooking", ActionType.Add, (object[]) RequestSettings.request, RequestType.Transaction);
+      RequestSettings.response = Helper.Manager("tblBooking", ActionType.Add, RequestSettings.request, RequestType.Transaction);
       if (RequestSettings.response[0].ToString() == "1")
       {
-        int num1 = (int) MessageBox.Show(RequestSettings.response[1].ToString(), "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        MessageBox.Show(RequestSettings.response[1].ToString(), "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         DataSet ds = (DataSet) RequestSettings.response[2];
         // The first cell of the returned table is the booking ID used to open the details view.
         string bookingId = ds.Tables[0].Rows[0][0].ToString();
@@ -413,7 +413,7 @@ namespace EMS
       }
       else
       {
-        int num2 = (int) MessageBox.Show(RequestSettings.response[1].ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+        MessageBox.Show(RequestSettings.response[1].ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
       }
     }
 
@@ -429,7 +429,7 @@ namespace EMS
         lblPortion.Text,
         null
       };
-        RequestSettings.response = Helper.Manager("tblBooking", ActionType.Get, (object[])RequestSettings.request, RequestType.Transaction);
+        RequestSettings.response = Helper.Manager("tblBooking", ActionType.Get, RequestSettings.request, RequestType.Transaction);
         DataSet dsBookingInformation = (DataSet)RequestSettings.response[2];
 
         // The isNewForm flag of the saved booking decides which of the two detail views opens.
@@ -511,7 +511,7 @@ namespace EMS
         // Booked dates are fetched again on each click rather than taken from dtLawnA, so bookings
         // saved after the form opened are also refused.
         RequestSettings.request = new object[3] { "A", ApplicationSettings.lawnId, BookingStatus.Booked };
-        RequestSettings.response = Helper.Manager("tblBookingDates", ActionType.Get, (object[])RequestSettings.request, RequestType.Transaction);
+        RequestSettings.response = Helper.Manager("tblBookingDates", ActionType.Get, RequestSettings.request, RequestType.Transaction);
         if (RequestSettings.response[0].ToString() == "1")
         {
           if (((DataSet)RequestSettings.response[2]).Tables.Count > 0)
@@ -605,7 +605,7 @@ namespace EMS
         bool isAllowed = true;
         // Same check as ClnA_DayClick, but for hall B; a free day sets portion to "B".
         RequestSettings.request = new object[3] { "B", ApplicationSettings.lawnId, BookingStatus.Booked };
-        RequestSettings.response = Helper.Manager("tblBookingDates", ActionType.Get, (object[])RequestSettings.request, RequestType.Transaction);
+        RequestSettings.response = Helper.Manager("tblBookingDates", ActionType.Get, RequestSettings.request, RequestType.Transaction);
         if (RequestSettings.response[0].ToString() == "1")
         {
           if (((DataSet)RequestSettings.response[2]).Tables.Count > 0)

@@ -66,16 +66,16 @@ namespace EMS
                     RequestSettings.request = new object[]
                     {
                         ApplicationSettings.lawnId,
-                        ((DateItem)clnLawnA.GetDateInfo(Convert.ToDateTime(e.Date))[0]).Tag,
+                        clnLawnA.GetDateInfo(Convert.ToDateTime(e.Date))[0].Tag,
                         Convert.ToDateTime(e.Date),
                         "A",
                         null
                     };
-                    RequestSettings.response = Helper.Manager("tblBooking", ActionType.Get, (object[])RequestSettings.request, RequestType.Transaction);
+                    RequestSettings.response = Helper.Manager("tblBooking", ActionType.Get, RequestSettings.request, RequestType.Transaction);
                     // Slot 2 of the response holds the DataSet, and the status in slot 0 is not
                     // checked here. The isNewForm flag on the first row picks between the two
                     // booking views.
-                    DataSet dsBooking = (DataSet)((object[])RequestSettings.response)[2];
+                    DataSet dsBooking = (DataSet)RequestSettings.response[2];
                     #endregion
                     if (dsBooking.Tables.Count > 0)
                     {
@@ -113,13 +113,13 @@ namespace EMS
                     RequestSettings.request = new object[]
                     {
                         ApplicationSettings.lawnId,
-                        ((DateItem)clnLawnB.GetDateInfo(Convert.ToDateTime(e.Date))[0]).Tag,
+                        clnLawnB.GetDateInfo(Convert.ToDateTime(e.Date))[0].Tag,
                         Convert.ToDateTime(e.Date),
                         "B",
                         null
                     };
-                    RequestSettings.response = Helper.Manager("tblBooking", ActionType.Get, (object[])RequestSettings.request, RequestType.Transaction);
-                    DataSet dsBooking = (DataSet)((object[])RequestSettings.response)[2];
+                    RequestSettings.response = Helper.Manager("tblBooking", ActionType.Get, RequestSettings.request, RequestType.Transaction);
+                    DataSet dsBooking = (DataSet)RequestSettings.response[2];
                     #endregion
                     if (dsBooking.Tables.Count > 0)
                     {
@@ -213,14 +213,14 @@ namespace EMS
                 ApplicationSettings.lawnId,         //-@masterTypeValue varchar(100),
                 BookingStatus.Booked                //-@bookingStatus varchar(100)
             };
-            RequestSettings.response = Helper.Manager("tblBookingDates", ActionType.Get, (object[])RequestSettings.request, RequestType.Transaction);
+            RequestSettings.response = Helper.Manager("tblBookingDates", ActionType.Get, RequestSettings.request, RequestType.Transaction);
             // dtLawnA is set only when the status is "1" and a table came back. Otherwise the
             // Clone below runs on a null field.
-            if (((object[])RequestSettings.response)[0].ToString() == "1")
+            if (RequestSettings.response[0].ToString() == "1")
             {
-                if (((DataSet)((object[])RequestSettings.response)[2]).Tables.Count > 0)
+                if (((DataSet)RequestSettings.response[2]).Tables.Count > 0)
                 {
-                    dtLawnA = ((DataSet)((object[])RequestSettings.response)[2]).Tables[0];
+                    dtLawnA = ((DataSet)RequestSettings.response[2]).Tables[0];
                 }
             }
             // A column's type cannot change once it holds rows. So an empty clone takes the new
@@ -241,12 +241,12 @@ namespace EMS
                 ApplicationSettings.lawnId,         //-@masterTypeValue varchar(100),
                 BookingStatus.Booked                //-@bookingStatus varchar(100)
             };
-            RequestSettings.response = Helper.Manager("tblBookingDates", ActionType.Get, (object[])RequestSettings.request, RequestType.Transaction);
-            if (((object[])RequestSettings.response)[0].ToString() == "1")
+            RequestSettings.response = Helper.Manager("tblBookingDates", ActionType.Get, RequestSettings.request, RequestType.Transaction);
+            if (RequestSettings.response[0].ToString() == "1")
             {
-                if (((DataSet)((object[])RequestSettings.response)[2]).Tables.Count > 0)
+                if (((DataSet)RequestSettings.response[2]).Tables.Count > 0)
                 {
-                    dtLawnB = ((DataSet)((object[])RequestSettings.response)[2]).Tables[0];
+                    dtLawnB = ((DataSet)RequestSettings.response[2]).Tables[0];
                 }
             }
             var tempLawnB = dtLawnB.Clone();

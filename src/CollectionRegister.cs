@@ -85,7 +85,7 @@ namespace EMS
                 // previous figures on screen.
                 dgvBase.DataSource = null;
                 lblTotal.Text = "0";
-                Binder.BindGrid("tblCollection", ActionType.Get, (object[])RequestSettings.request, ref dgvBase);
+                Binder.BindGrid("tblCollection", ActionType.Get, RequestSettings.request, ref dgvBase);
                 #endregion
 
                 #region Create Report with Data
@@ -195,8 +195,8 @@ namespace EMS
                 };
                 // This handler checks neither the response status nor the table count before
                 // reading the first row.
-                RequestSettings.response = Helper.Manager("tblBooking", ActionType.Get, (object[])RequestSettings.request, RequestType.Transaction);
-                DataSet dsBooking = (DataSet)((object[])RequestSettings.response)[2];
+                RequestSettings.response = Helper.Manager("tblBooking", ActionType.Get, RequestSettings.request, RequestType.Transaction);
+                DataSet dsBooking = (DataSet)RequestSettings.response[2];
                 if (Convert.ToBoolean(dsBooking.Tables[0].Rows[0]["isNewForm"]))
                 {
                     CommonHelper.OpenForm(this, new ViewBookingInformation(dsBooking));

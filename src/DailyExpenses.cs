@@ -259,15 +259,15 @@ namespace EMS
                 // The response is read as an object array: [0] is "1" on success, and [1] is the
                 // message to show. The form is reset only on success, so a failed entry keeps its
                 // input for correction.
-                if (((object[])EMSBL.RequestSettings.response)[0].ToString() == "1")
+                if (EMSBL.RequestSettings.response[0].ToString() == "1")
                 {
-                    MessageBox.Show(((object[])EMSBL.RequestSettings.response)[1].ToString(),
+                    MessageBox.Show(EMSBL.RequestSettings.response[1].ToString(),
                                     "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     resetFrom();
                 }
                 else
                 {
-                    MessageBox.Show(((object[])EMSBL.RequestSettings.response)[1].ToString(),
+                    MessageBox.Show(EMSBL.RequestSettings.response[1].ToString(),
                            "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
@@ -376,9 +376,9 @@ namespace EMS
                     lblExpenseID.Text = expenseId.ToString();
                     EMSBL.RequestSettings.request = new object[] { expenseId, EMSBL.ApplicationSettings.lawnId };
                     EMSBL.RequestSettings.response = EMSBL.Helper.Manager("tblDailyExpenseDetail", EMSBL.ActionType.Get, EMSBL.RequestSettings.request, EMSBL.RequestType.Transaction);
-                    if (((object[])EMSBL.RequestSettings.response)[0].ToString() == "1")
+                    if (EMSBL.RequestSettings.response[0].ToString() == "1")
                     {
-                        DataSet ds = (DataSet)((object[])EMSBL.RequestSettings.response)[2];
+                        DataSet ds = (DataSet)EMSBL.RequestSettings.response[2];
                         // DataRow returns DBNull, not null, for an empty column, so these null
                         // checks never match. A DBNull value shows as empty text, but
                         // Convert.ToInt32 or Convert.ToBoolean on a DBNull throws, and the
@@ -420,7 +420,7 @@ namespace EMS
                     }
                     else
                     {
-                        MessageBox.Show(((object[])EMSBL.RequestSettings.response)[1].ToString(),
+                        MessageBox.Show(EMSBL.RequestSettings.response[1].ToString(),
                          "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         // When the expense can't be loaded, the screen navigates away to the
                         // accounts form. The edit panel is left open and the rest of the page
@@ -549,14 +549,14 @@ namespace EMS
                     PnltxtBookingId.Text.Trim().Length == 0 ? null : PnltxtBookingId.Text
                 };
                 EMSBL.RequestSettings.response = EMSBL.Helper.Manager("tblDailyExpenses", EMSBL.ActionType.Update, EMSBL.RequestSettings.request, EMSBL.RequestType.Transaction);
-                if (((object[])EMSBL.RequestSettings.response)[0].ToString() == "1")
+                if (EMSBL.RequestSettings.response[0].ToString() == "1")
                 {
-                    MessageBox.Show(((object[])EMSBL.RequestSettings.response)[1].ToString(),
+                    MessageBox.Show(EMSBL.RequestSettings.response[1].ToString(),
                                     "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
                 {
-                    MessageBox.Show(((object[])EMSBL.RequestSettings.response)[1].ToString(),
+                    MessageBox.Show(EMSBL.RequestSettings.response[1].ToString(),
                            "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
                 // The panel closes and the grid reloads after both success and failure.
@@ -585,14 +585,14 @@ namespace EMS
                     EMSBL.Helper.GetDateTime()
                  };
                 EMSBL.RequestSettings.response = EMSBL.Helper.Manager("tblDailyExpenses", EMSBL.ActionType.Delete, EMSBL.RequestSettings.request, EMSBL.RequestType.Transaction);
-                if (((object[])EMSBL.RequestSettings.response)[0].ToString() == "1")
+                if (EMSBL.RequestSettings.response[0].ToString() == "1")
                 {
-                    MessageBox.Show(((object[])EMSBL.RequestSettings.response)[1].ToString(),
+                    MessageBox.Show(EMSBL.RequestSettings.response[1].ToString(),
                                     "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
                 {
-                    MessageBox.Show(((object[])EMSBL.RequestSettings.response)[1].ToString(),
+                    MessageBox.Show(EMSBL.RequestSettings.response[1].ToString(),
                            "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
                 ClosePopup();

@@ -21,12 +21,11 @@ namespace EMS
         {
             try
             {
-                // Six null arguments for the Get request, kept in shared settings and cast back
-                // below.
+                // Six null arguments for the Get request, kept in shared settings.
                 EMSBL.RequestSettings.request = new object[] {null,null,null,
                    null,null,null};
 
-                EMSBL.Binder.BindGrid("tblEmployee", EMSBL.ActionType.Get, (object[])EMSBL.RequestSettings.request,
+                EMSBL.Binder.BindGrid("tblEmployee", EMSBL.ActionType.Get, EMSBL.RequestSettings.request,
                     ref dgvBase, "eID", false, false);
                 // Shown only after binding succeeds; a failed load leaves it as it was.
                 dgvBase.Visible = true;

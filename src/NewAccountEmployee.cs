@@ -117,9 +117,9 @@ namespace EMS
             // The login counts as taken only when the lookup returns status "1" and at least one
             // row. A status other than "1" lets the name through.
             if (
-                ((object[]) RequestSettings.response)[0].ToString() == "1" &&
-                ((DataSet) ((object[]) RequestSettings.response)[2]).Tables.Count > 0 &&
-                ((DataSet) ((object[]) RequestSettings.response)[2]).Tables[0].Rows.Count > 0
+                RequestSettings.response[0].ToString() == "1" &&
+                ((DataSet) RequestSettings.response[2]).Tables.Count > 0 &&
+                ((DataSet) RequestSettings.response[2]).Tables[0].Rows.Count > 0
                 )
             {
                 return false;
@@ -166,8 +166,8 @@ namespace EMS
                     // Expects RequestSettings.request to already be an object array holding the
                     // workstation fields at index 0 and the venue fields at index 1. A different
                     // shape throws here and lands in the catch below.
-                    object[] workstationArray = (object[]) ((object[]) RequestSettings.request)[0];
-                    object[] landArray = (object[]) ((object[]) RequestSettings.request)[1];
+                    object[] workstationArray = (object[]) RequestSettings.request[0];
+                    object[] landArray = (object[]) RequestSettings.request[1];
 
                     // The workstation and venue must be saved before the employee row is built,
                     // because the new employee needs the venue id read from these results.
@@ -212,7 +212,7 @@ namespace EMS
                         Helper.GetDateTime(), //recCreatedOn,
                         null
                     };
-                    ((object[]) RequestSettings.request)[3] = addEmployeeArray;
+                    RequestSettings.request[3] = addEmployeeArray;
 
                     var employeeArray = Helper.Manager("tblEmployee", ActionType.Add,
                         addEmployeeArray, RequestType.NewAccount);
@@ -236,12 +236,12 @@ namespace EMS
                             Helper.GetDateTime() // recCreatedOn 
                         };
 
-                        RequestSettings.response = Helper.Manager("tblPermissionRight", ActionType.Add, (object[]) RequestSettings.request,
+                        RequestSettings.response = Helper.Manager("tblPermissionRight", ActionType.Add, RequestSettings.request,
                             RequestType.NewAccount);
 
                         // The administrator is added only after the employee's permission row
                         // succeeds.
-                        if (((object[]) RequestSettings.response)[0].ToString() == "1")
+                        if (RequestSettings.response[0].ToString() == "1")
                         {
                             var adminArray = new object[]
                             {
@@ -285,7 +285,7 @@ namespace EMS
                                 Helper.GetDateTime() // recCreatedOn 
                             };
 
-                            RequestSettings.response = Helper.Manager("tblPermissionRight", ActionType.Add, (object[]) RequestSettings.request,
+                            RequestSettings.response = Helper.Manager("tblPermissionRight", ActionType.Add, RequestSettings.request,
                                 RequestType.NewAccount);
 
                             MessageBox.Show("Congratulations! Your account has been created", "Information",
@@ -300,7 +300,7 @@ namespace EMS
                         }
                         else
                         {
-                            MessageBox.Show(((object[]) RequestSettings.response)[1].ToString(), "Warning",
+                            MessageBox.Show(RequestSettings.response[1].ToString(), "Warning",
                                 MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                     }

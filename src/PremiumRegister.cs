@@ -113,14 +113,14 @@ namespace EMS
                 // Positional parameters for tblPremium are lawn id, start and end. The order must
                 // match what BindGrid expects for this table.
                 EMSBL.RequestSettings.request = new object[3];
-                ((object[])EMSBL.RequestSettings.request)[0] = EMSBL.ApplicationSettings.lawnId;
-                ((object[])EMSBL.RequestSettings.request)[1] = fDate;
-                ((object[])EMSBL.RequestSettings.request)[2] = tDate;
+                EMSBL.RequestSettings.request[0] = EMSBL.ApplicationSettings.lawnId;
+                EMSBL.RequestSettings.request[1] = fDate;
+                EMSBL.RequestSettings.request[2] = tDate;
                 // Cleared first so a failed bind leaves an empty grid and a zero total rather than
                 // the previous figures.
                 dgvBase.DataSource = null;
                 this.lblTotal.Text = "0";
-                EMSBL.Binder.BindGrid("tblPremium", EMSBL.ActionType.Get, (object[])EMSBL.RequestSettings.request, ref this.dgvBase, null, false, false);
+                EMSBL.Binder.BindGrid("tblPremium", EMSBL.ActionType.Get, EMSBL.RequestSettings.request, ref this.dgvBase, null, false, false);
                 // The report being replaced is released, so reloads leave no open report behind.
                 (rptViewer.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument)?.Dispose();
                 rptViewer.ReportSource = null;
@@ -128,11 +128,11 @@ namespace EMS
 
                 if (Convert.ToInt32(this.dgvBase.Rows.Count) > 0)
                 {
-                    ((Control)this.rptViewer).Visible = true;
+                    this.rptViewer.Visible = true;
                 }
                 else
                 {
-                    ((Control)this.rptViewer).Visible = false;
+                    this.rptViewer.Visible = false;
                 }
 
                 if (this.dgvBase.DataSource != null)

@@ -44,13 +44,13 @@ namespace EMS
                 // All six positional parameters are passed as null. "purchaseOrderId" names the
                 // key column for the bind.
                 EMSBL.RequestSettings.request = new object[6];
-                ((object[])EMSBL.RequestSettings.request)[0] = null;
-                ((object[])EMSBL.RequestSettings.request)[1] = null;
-                ((object[])EMSBL.RequestSettings.request)[2] = null;
-                ((object[])EMSBL.RequestSettings.request)[3] = null;
-                ((object[])EMSBL.RequestSettings.request)[4] = null;
-                ((object[])EMSBL.RequestSettings.request)[5] = null;
-                EMSBL.Binder.BindGrid("tblPurchaseOrder", EMSBL.ActionType.Get, (object[])EMSBL.RequestSettings.request, ref this.dgvBase, "purchaseOrderId", false, true);
+                EMSBL.RequestSettings.request[0] = null;
+                EMSBL.RequestSettings.request[1] = null;
+                EMSBL.RequestSettings.request[2] = null;
+                EMSBL.RequestSettings.request[3] = null;
+                EMSBL.RequestSettings.request[4] = null;
+                EMSBL.RequestSettings.request[5] = null;
+                EMSBL.Binder.BindGrid("tblPurchaseOrder", EMSBL.ActionType.Get, EMSBL.RequestSettings.request, ref this.dgvBase, "purchaseOrderId", false, true);
             }
             catch (System.Exception ex)
             {

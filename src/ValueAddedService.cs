@@ -24,7 +24,7 @@ namespace EMS
         {
             try {
                 RequestSettings.request = new object[] { null, ApplicationSettings.lawnId, null };
-                Binder.BindGrid("tblValueAddedServices", ActionType.Get, ((object[])RequestSettings.request), ref dgvBase, "valueAddedServiceId", false);
+                Binder.BindGrid("tblValueAddedServices", ActionType.Get, RequestSettings.request, ref dgvBase, "valueAddedServiceId", false);
             } catch (Exception ex) {
                 CommonHelper.OpenForm(this, new EMS.ErrorPage(ex));
             }
@@ -41,13 +41,13 @@ namespace EMS
                 // the edit form, whatever its text reads.
                 if (source.ToLower() == "delete") {
                     RequestSettings.request = new object[] { num, ApplicationSettings.lawnId };
-                    RequestSettings.response = Helper.Manager("tblValueAddedServices", ActionType.Delete, ((object[])RequestSettings.request), RequestType.Transaction);
+                    RequestSettings.response = Helper.Manager("tblValueAddedServices", ActionType.Delete, RequestSettings.request, RequestType.Transaction);
                     // Response slot 0 is "1" on success and slot 1 holds the message shown either
                     // way.
-                    if (((object[])RequestSettings.response)[0].ToString() == "1") {
-                        MessageBox.Show(((object[])RequestSettings.response)[1].ToString(), "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    if (RequestSettings.response[0].ToString() == "1") {
+                        MessageBox.Show(RequestSettings.response[1].ToString(), "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     } else {
-                        MessageBox.Show(((object[])RequestSettings.response)[1].ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        MessageBox.Show(RequestSettings.response[1].ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
                     // The grid is refreshed by reopening a fresh form after every delete attempt,
                     // successful or not.

@@ -422,7 +422,7 @@ namespace EMS
                     RequestSettings.response = Helper.Manager("tblInvoiceDetail", ActionType.Get, RequestSettings.request, RequestType.Transaction);
                     // Responses here are arrays: [0] is "1" on success, [1] is the message text
                     // and [2] is the DataSet.
-                    var dataset = (DataSet)((object[])RequestSettings.response)[2];
+                    var dataset = (DataSet)RequestSettings.response[2];
 
                     if (dataset != null)
                     {
@@ -559,11 +559,11 @@ namespace EMS
 
                 // The grid is rebound from the response before the status is checked. Totals
                 // recalculated later use these rows.
-                dgvInvoiceDetail.DataSource = ((DataSet)((object[])RequestSettings.response)[2]).Tables[0].DefaultView;
+                dgvInvoiceDetail.DataSource = ((DataSet)RequestSettings.response[2]).Tables[0].DefaultView;
 
-                if (((object[])RequestSettings.response)[0].ToString().Equals("1"))
+                if (RequestSettings.response[0].ToString().Equals("1"))
                 {
-                    MessageBox.Show(((object[])RequestSettings.response)[1].ToString(), "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(RequestSettings.response[1].ToString(), "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                     // Make invoice detail amount zero BEGIN
                     txtAdvance.Text = "0";
@@ -572,7 +572,7 @@ namespace EMS
                 }
                 else
                 {
-                    MessageBox.Show(((object[])RequestSettings.response)[1].ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(RequestSettings.response[1].ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
 
@@ -643,11 +643,11 @@ namespace EMS
                 BookingStatus.Booked
             };
             RequestSettings.response = Helper.Manager("tblBookingDates", ActionType.Get, RequestSettings.request, RequestType.Transaction);
-            if (((object[])RequestSettings.response)[0].ToString().Equals("1"))
+            if (RequestSettings.response[0].ToString().Equals("1"))
             {
-                if (((DataSet)((object[])RequestSettings.response)[2]).Tables.Count > 0)
+                if (((DataSet)RequestSettings.response[2]).Tables.Count > 0)
                 {
-                    DataTable tblBookingDates = ((DataSet)((object[])RequestSettings.response)[2]).Tables[0];
+                    DataTable tblBookingDates = ((DataSet)RequestSettings.response[2]).Tables[0];
 
                     DateItem[] dateArr = new DateItem[tblBookingDates.Rows.Count];
                     dateArr.Initialize();
@@ -671,7 +671,7 @@ namespace EMS
             }
             else
             {
-                MessageBox.Show(((object[])RequestSettings.response)[1].ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(RequestSettings.response[1].ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
         }
@@ -753,11 +753,11 @@ namespace EMS
                     BookingStatus.Booked
                 };
                 RequestSettings.response = Helper.Manager("tblBookingDates", ActionType.Get, RequestSettings.request, RequestType.Transaction);
-                if (((object[])RequestSettings.response)[0].ToString().Equals("1"))
+                if (RequestSettings.response[0].ToString().Equals("1"))
                 {
-                    if (((DataSet)((object[])RequestSettings.response)[2]).Tables.Count > 0)
+                    if (((DataSet)RequestSettings.response[2]).Tables.Count > 0)
                     {
-                        DataTable tblBookingDates = ((DataSet)((object[])RequestSettings.response)[2]).Tables[0];
+                        DataTable tblBookingDates = ((DataSet)RequestSettings.response[2]).Tables[0];
 
                         for (int i = 0; i < tblBookingDates.Rows.Count; i++)
                         {
@@ -827,14 +827,14 @@ namespace EMS
                     Helper.GetDateTime()
                 };
                 RequestSettings.response = Helper.Manager("tblTransfer", ActionType.Add, RequestSettings.request, RequestType.Transaction);
-                if (((object[])RequestSettings.response)[0].ToString().Equals("1"))
+                if (RequestSettings.response[0].ToString().Equals("1"))
                 {
-                    MessageBox.Show(((object[])RequestSettings.response)[1].ToString(), "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(RequestSettings.response[1].ToString(), "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     CommonHelper.OpenForm(this, new Home());
                 }
                 else
                 {
-                    MessageBox.Show(((object[])RequestSettings.response)[1].ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(RequestSettings.response[1].ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
             catch (Exception ex)
@@ -870,14 +870,14 @@ namespace EMS
                     Helper.GetDateTime()
                 };
                 RequestSettings.response = Helper.Manager("tblCancel", ActionType.Add, RequestSettings.request, RequestType.Transaction);
-                if (((object[])RequestSettings.response)[0].ToString().Equals("1"))
+                if (RequestSettings.response[0].ToString().Equals("1"))
                 {
-                    MessageBox.Show(((object[])RequestSettings.response)[1].ToString(), "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(RequestSettings.response[1].ToString(), "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     CommonHelper.OpenForm(this, new Home());
                 }
                 else
                 {
-                    MessageBox.Show(((object[])RequestSettings.response)[1].ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(RequestSettings.response[1].ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
             catch (Exception ex)
@@ -977,9 +977,9 @@ namespace EMS
                 };
 
             RequestSettings.response = Helper.Manager("tblBooking", ActionType.Update, RequestSettings.request, RequestType.Transaction);
-            if (((object[])RequestSettings.response)[0].ToString().Equals("1"))
+            if (RequestSettings.response[0].ToString().Equals("1"))
             {
-                MessageBox.Show(((object[])RequestSettings.response)[1].ToString(), "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(RequestSettings.response[1].ToString(), "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 try
                 {
@@ -999,7 +999,7 @@ namespace EMS
                     // isNewForm, this screen is reopened with the fresh data.
                     RequestSettings.response = Helper.Manager("tblBooking", ActionType.Get, RequestSettings.request, RequestType.Transaction);
 
-                    var dataset = (DataSet)((object[])RequestSettings.response)[2];
+                    var dataset = (DataSet)RequestSettings.response[2];
 
                     //NEW FORM Redirection
                     if (Convert.ToBoolean(dataset.Tables[0].Rows[0]["isNewForm"]))
@@ -1017,7 +1017,7 @@ namespace EMS
             }
             else
             {
-                MessageBox.Show(((object[])RequestSettings.response)[1].ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(RequestSettings.response[1].ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 

@@ -590,7 +590,7 @@ namespace EMS
                     // Replies from Helper.Manager are object arrays: [0] is "1" on success, [1] is
                     // the message, [2] is the DataSet.
                     RequestSettings.response = Helper.Manager("tblInvoiceDetail", ActionType.Get, RequestSettings.request, RequestType.Transaction);
-                    var response = (DataSet)((object[])RequestSettings.response)[2];
+                    var response = (DataSet)RequestSettings.response[2];
                     if (response != null)
                     {
                         PnlInvoiceDetaillblBookingId.Text = response.Tables[0].Rows[0]["bookingID"].ToString();
@@ -701,10 +701,10 @@ namespace EMS
                     RequestSettings.response = Helper.Manager("tblInvoiceDetail", ActionType.Update, RequestSettings.request, RequestType.Transaction);
                     // The grid is rebound from the reply before the result is checked. The payment
                     // totals then come from the refreshed rows.
-                    dgvInvoiceDetail.DataSource = ((DataSet)((object[])RequestSettings.response)[2]).Tables[0].DefaultView;
-                    if (((object[])RequestSettings.response)[0].ToString() == "1")
+                    dgvInvoiceDetail.DataSource = ((DataSet)RequestSettings.response[2]).Tables[0].DefaultView;
+                    if (RequestSettings.response[0].ToString() == "1")
                     {
-                        MessageBox.Show(((object[])RequestSettings.response)[1].ToString(), "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show(RequestSettings.response[1].ToString(), "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         // The receiving amount is zeroed first, so the booking is saved again with
                         // updated totals but no new payment.
                         txtAdvance.Text = "0";
@@ -712,7 +712,7 @@ namespace EMS
                     }
                     else
                     {
-                        MessageBox.Show(((object[])RequestSettings.response)[1].ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show(RequestSettings.response[1].ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                 }
             }
@@ -787,11 +787,11 @@ namespace EMS
             RequestSettings.request = new object[] { Portion, ApplicationSettings.lawnId, BookingStatus.Booked };
             RequestSettings.response = Helper.Manager("tblBookingDates", ActionType.Get, RequestSettings.request, RequestType.Transaction);
 
-            if (((object[])RequestSettings.response)[0].ToString() == "1")
+            if (RequestSettings.response[0].ToString() == "1")
             {
-                if (((DataSet)((object[])RequestSettings.response)[2]).Tables.Count > 0)
+                if (((DataSet)RequestSettings.response[2]).Tables.Count > 0)
                 {
-                    DataTable tempDataTable = ((DataSet)((object[])RequestSettings.response)[2]).Tables[0];
+                    DataTable tempDataTable = ((DataSet)RequestSettings.response[2]).Tables[0];
 
                     DateItem[] myDateItems = new DateItem[tempDataTable.Rows.Count];
                     myDateItems.Initialize();
@@ -813,7 +813,7 @@ namespace EMS
             }
             else
             {
-                MessageBox.Show(((object[])RequestSettings.response)[1].ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(RequestSettings.response[1].ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
         /// <summary>
@@ -883,11 +883,11 @@ namespace EMS
                 RequestSettings.request = new object[] { pnlTransfercmbLawn.Text, ApplicationSettings.lawnId, BookingStatus.Booked };
                 RequestSettings.response = Helper.Manager("tblBookingDates", ActionType.Get, RequestSettings.request, RequestType.Transaction);
 
-                if (((object[])RequestSettings.response)[0].ToString() == "1")
+                if (RequestSettings.response[0].ToString() == "1")
                 {
-                    if (((DataSet)((object[])RequestSettings.response)[2]).Tables.Count > 0)
+                    if (((DataSet)RequestSettings.response[2]).Tables.Count > 0)
                     {
-                        DataTable tempDataTable = ((DataSet)((object[])RequestSettings.response)[2]).Tables[0];
+                        DataTable tempDataTable = ((DataSet)RequestSettings.response[2]).Tables[0];
 
                         for (int i = 0; i < tempDataTable.Rows.Count; i++)
                         {
@@ -946,15 +946,15 @@ namespace EMS
                 RequestSettings.request = new object[] { ApplicationSettings.lawnId, Convert.ToInt32(lblSysBookingID.Text), cmbReceivedEmployeeList.SelectedValue.ToString(), pnlTransfercmbLawn.Text, Convert.ToDateTime(pnlTransferlblTransferFrom.Text).ToString(), Convert.ToDateTime(pnlTransferlblTransferingTo.Text).ToString(), pnlTransfertxtReason.Text, Helper.GetDateTime() };
                 RequestSettings.response = Helper.Manager("tblTransfer", ActionType.Add, RequestSettings.request, RequestType.Transaction);
 
-                if (((object[])RequestSettings.response)[0].ToString() == "1")
+                if (RequestSettings.response[0].ToString() == "1")
                 {
-                    MessageBox.Show(((object[])RequestSettings.response)[1].ToString(), "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(RequestSettings.response[1].ToString(), "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     // On success, the form navigates to Home instead of reloading this booking.
                     CommonHelper.OpenForm(this, new Home());
                 }
                 else
                 {
-                    MessageBox.Show(((object[])RequestSettings.response)[1].ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(RequestSettings.response[1].ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
             catch (Exception ex)
@@ -979,14 +979,14 @@ namespace EMS
                 // place of the target date.
                 RequestSettings.request = new object[] { ApplicationSettings.lawnId, Convert.ToInt32(lblSysBookingID.Text), cmbReceivedEmployeeList.SelectedValue.ToString(), pnlCancellblLawn.Text, Convert.ToDateTime(pnlCancellblFunctionDate.Text).ToString(), Convert.ToDateTime(dtpnlCancel.Text).ToString(), pnlCanceltxtReason.Text, Helper.GetDateTime() };
                 RequestSettings.response = Helper.Manager("tblCancel", ActionType.Add, RequestSettings.request, RequestType.Transaction);
-                if (((object[])RequestSettings.response)[0].ToString() == "1")
+                if (RequestSettings.response[0].ToString() == "1")
                 {
-                    MessageBox.Show(((object[])RequestSettings.response)[1].ToString(), "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(RequestSettings.response[1].ToString(), "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     CommonHelper.OpenForm(this, new Home());
                 }
                 else
                 {
-                    MessageBox.Show(((object[])RequestSettings.response)[1].ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(RequestSettings.response[1].ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
             catch (Exception ex)
@@ -1061,16 +1061,16 @@ namespace EMS
                 false, Convert.ToInt32(cmbColdDrinks.SelectedValue), Convert.ToInt32(txtNoOfCreate.Text), Convert.ToInt32(txtColdDrinkRate.Text), Convert.ToInt32(lblCdAmount.Text.Replace(",", string.Empty))
             };
             RequestSettings.response = Helper.Manager("tblBookingOld", ActionType.Update, RequestSettings.request, RequestType.Transaction);
-            if (((object[])RequestSettings.response)[0].ToString() == "1")
+            if (RequestSettings.response[0].ToString() == "1")
             {
-                MessageBox.Show(((object[])RequestSettings.response)[1].ToString(), "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(RequestSettings.response[1].ToString(), "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 try
                 {
                     // The booking is fetched again after a successful save. The isNewForm flag
                     // decides which screen replaces this one.
                     RequestSettings.request = new object[] { ApplicationSettings.lawnId, Convert.ToInt32(lblSysBookingID.Text), Convert.ToDateTime(lblFunctionDate.Text), lblPortion.Text, null };
                     RequestSettings.response = Helper.Manager("tblBooking", ActionType.Get, RequestSettings.request, RequestType.Transaction);
-                    var response = (DataSet)((object[])RequestSettings.response)[2];
+                    var response = (DataSet)RequestSettings.response[2];
                     if (Convert.ToBoolean(response.Tables[0].Rows[0]["isNewForm"]))
                     {
                         CommonHelper.OpenForm(this, new ViewBookingInformation(response));
@@ -1089,7 +1089,7 @@ namespace EMS
             }
             else
             {
-                MessageBox.Show(((object[])RequestSettings.response)[1].ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(RequestSettings.response[1].ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
         private bool ValidateForm()
